@@ -1,0 +1,21 @@
+namespace FenneDex.Web.ws
+{
+
+    public class Manager_CustomerAddress_ReturnResults
+    {
+        private int _IErrorCode;
+        public int IErrorCode
+        {
+            get { return _IErrorCode; }
+            set { _IErrorCode = value; }
+        }
+
+        private string _SErrorDescription;
+        public string SErrorDescription
+        {
+            get { return _SErrorDescription; }
+            set { _SErrorDescription = value; }
+        }
+
+    }
+}
