@@ -8,6 +8,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using FenneDex.Web.dbclass;
+using FenneDex.Web.Common;
 
 namespace FenneDex.Web
 {

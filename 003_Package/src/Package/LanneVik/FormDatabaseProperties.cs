@@ -304,7 +304,7 @@ namespace Package.LanneVik
 				default:
 					// Unknown text, including null or empty input, shows a warning and returns an
 					// empty ID.
-					System.Windows.Forms.MessageBox.Show(String.Format("Unrecognised recovery model: '{0}'.", input), "Unknown Recovery Model", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					System.Windows.Forms.MessageBox.Show(String.Format("Unrecognised recovery model: '{0}'.", input), "Unknown Recovery Model", MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
 					return String.Empty;
 			}
 		}

@@ -20,7 +20,7 @@ namespace Package.LanneVik {
 					"This Package is compressed and is running in 64-Bit mode which is not supported.\r\n\r\nThis could be because it was compiled on a 32-Bit machine.\r\n\r\nThis can be fixed by forcing the application to load in 32-Bit mode or by recreating the Package on a 64 bit machine.",
 					"SQL Packager Error",
 					MessageBoxButtons.OK,
-					MessageBoxIcon.Error);
+					System.Windows.Forms.MessageBoxIcon.Error);
 				return -1;
 			}
 
