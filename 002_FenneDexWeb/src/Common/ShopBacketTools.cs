@@ -31,7 +31,7 @@ namespace FenneDex.Web.Common
             if (updateBaketItem.Count() > 0)
                 {
                 var x = updateBaketItem.Take(1).Single();
-                x.ItemQty = (GeneralTools.GetIntFromString(x.ItemQty) + 1).ToString();
+                x.ItemQty = (GeneralTools.GetIntFromString(x.ItemQty) + GeneralTools.GetIntFromString(sQty)).ToString();
                 }
             else
                 {
