@@ -499,7 +499,8 @@ namespace FenneDex.Stubs.SqlServer
             if (primaryKey != null && primaryKey != identity)
                 constraints.Add((identity != null ? "UNIQUE (" : "PRIMARY KEY (") + primaryKey + ")");
             definitions.AddRange(constraints);
-            Catalog.Run(m_Connection, "CREATE TABLE \"" + table + "\" (" + string.Join(", ", definitions) + ")");
+            using (SqliteCommand command = Command(m_Connection, "CREATE TABLE \"" + table + "\" (" + string.Join(", ", definitions) + ")", null))
+                command.ExecuteNonQuery();
             if (identity != null && seed != 1)
                 Catalog.Run(m_Connection, "INSERT INTO sqlite_sequence (name, seq) VALUES (@name, @seq)", "@name", table, "@seq", seed - 1);
             return new Result();

@@ -332,7 +332,7 @@ namespace FenneDex.Stubs.SqlServer
                 case "char":
                 case "nchar":
                 case "binary":
-                    return new SqlType(name, args.Count == 0 ? 1 : args[0] == "max" ? -1 : a0);
+                    return new SqlType(name, args.Count == 0 ? 1 : args[0] == "max" || a0 > 8000 ? -1 : a0);
                 case "int": case "bigint": case "smallint": case "tinyint": case "bit": case "money": case "smallmoney":
                 case "datetime": case "smalldatetime": case "date": case "float": case "real": case "text": case "ntext":
                 case "image": case "uniqueidentifier": case "xml":
@@ -342,11 +342,14 @@ namespace FenneDex.Stubs.SqlServer
             }
         }
 
-        /// <summary>The type as it is written into SQLite's declarations; SQLite's affinity rules read it right.</summary>
+        /// <summary>
+        /// The type as it is written into SQLite's declarations, where SQLite's affinity rules read it
+        /// right; (max), which SQLite does not take, is written as the largest length.
+        /// </summary>
         public override string ToString()
         {
             if (Name == "decimal" || Name == "numeric") return Name + "(" + Precision + "," + Scale + ")";
-            if (Name.EndsWith("char") || Name.EndsWith("binary")) return Name + "(" + (Length < 0 ? "max" : Length.ToString()) + ")";
+            if (Name.EndsWith("char") || Name.EndsWith("binary")) return Name + "(" + (Length < 0 ? int.MaxValue : Length) + ")";
             return Name;
         }
 

@@ -316,11 +316,16 @@ namespace FenneDex.Stubs.SqlServer
             return Plain(new Token(TokenKind.String, value, 0));
         }
 
-        /// <summary>Whether the operand at t[i] is text, so that '+' beside it joins strings: a literal, or a CONVERT/CAST to a text type.</summary>
-        private static bool IsText(List<Token> t, int i, bool forward)
+        /// <summary>
+        /// Whether the operand at t[i] is text, so that '+' beside it joins strings: a literal, a
+        /// parameter holding a string, or a CONVERT/CAST to a text type.
+        /// </summary>
+        private bool IsText(List<Token> t, int i, bool forward)
         {
             if (i < 0 || i >= t.Count) return false;
+            object value;
             if (t[i].Kind == TokenKind.String) return true;
+            if (t[i].Kind == TokenKind.Variable && m_Parameters.TryGetValue(t[i].Text, out value)) return value is string;
             int open = -1;
             if (forward && (t[i].Is("CONVERT") || t[i].Is("CAST")) && i + 1 < t.Count && t[i + 1].IsSymbol("("))
                 open = i + 1;
