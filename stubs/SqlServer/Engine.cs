@@ -46,7 +46,7 @@ namespace FenneDex.Stubs.SqlServer
             if (value is bool) return (bool)value ? 1L : 0L;
             if (value is decimal) return (double)(decimal)value;
             if (value is DateTime) return ((DateTime)value).ToString(DateFormat, CultureInfo.InvariantCulture);
-            if (value is Guid || value is char) return value.ToString();
+            if (value is char) return value.ToString();
             return value;
         }
     }
@@ -194,7 +194,6 @@ namespace FenneDex.Stubs.SqlServer
                 if (value is long && ((long)value > int.MaxValue || (long)value < int.MinValue)) return new SqlType("bigint");
                 if (value is double) return new SqlType("float");
                 if (value is string) type = new SqlType("nvarchar", ((string)value).Length > 4000 ? -1 : 4000);
-                if (value is byte[]) return new SqlType("varbinary", -1);
             }
             return type;
         }

@@ -282,12 +282,12 @@ namespace FenneDex.Stubs.SqlServer
 
         public bool IsText
         {
-            get { return Name.EndsWith("char") || Name == "text" || Name == "ntext" || Name == "xml" || Name == "sysname"; }
+            get { return Name.EndsWith("char") || Name.EndsWith("text"); }
         }
 
         public bool IsDate
         {
-            get { return Name.Contains("date"); }
+            get { return Name == "datetime"; }
         }
 
         /// <summary>Parses a type written as T-SQL tokens (at tokens[i], moved past it), e.g. [decimal](18, 2) or nvarchar(max).</summary>
@@ -328,14 +328,11 @@ namespace FenneDex.Stubs.SqlServer
                     return new SqlType(name, 0, args.Count > 0 ? a0 : 18, a1);
                 case "varchar":
                 case "nvarchar":
-                case "varbinary":
                 case "char":
                 case "nchar":
-                case "binary":
                     return new SqlType(name, args.Count == 0 ? 1 : args[0] == "max" || a0 > 8000 ? -1 : a0);
-                case "int": case "bigint": case "smallint": case "tinyint": case "bit": case "money": case "smallmoney":
-                case "datetime": case "smalldatetime": case "date": case "float": case "real": case "text": case "ntext":
-                case "image": case "uniqueidentifier": case "xml":
+                case "int": case "bigint": case "smallint": case "tinyint": case "bit": case "money":
+                case "datetime": case "float": case "text": case "ntext":
                     return new SqlType(name);
                 default:
                     throw new SqlError(2715, 16, "Column, parameter, or variable #1: Cannot find data type " + name + ".", 1);
@@ -349,7 +346,7 @@ namespace FenneDex.Stubs.SqlServer
         public override string ToString()
         {
             if (Name == "decimal" || Name == "numeric") return Name + "(" + Precision + "," + Scale + ")";
-            if (Name.EndsWith("char") || Name.EndsWith("binary")) return Name + "(" + (Length < 0 ? int.MaxValue : Length) + ")";
+            if (Name.EndsWith("char")) return Name + "(" + (Length < 0 ? int.MaxValue : Length) + ")";
             return Name;
         }
 
@@ -358,9 +355,8 @@ namespace FenneDex.Stubs.SqlServer
         {
             get
             {
-                if (IsText || Name == "uniqueidentifier") return "TEXT";
+                if (IsText) return "TEXT";
                 if (Name.EndsWith("int") || Name == "bit") return "INTEGER";
-                if (Name.EndsWith("binary") || Name == "image") return "BLOB";
                 return "REAL";
             }
         }

@@ -355,16 +355,7 @@ namespace FenneDex.Stubs.SqlServer
                 byte type = Byte();
                 switch (type)
                 {
-                    case 0x1F: return null;
-                    case 0x30: return (int)Byte();
-                    case 0x32: return Byte() != 0;
-                    case 0x34: return (int)(short)UShort();
-                    case 0x38: return Int();
-                    case 0x7F: return Long();
-                    case 0x3E: return BitConverter.ToDouble(Bytes(8), 0);
-                    case 0x3C: return Money(8);
-                    case 0x3D: return Date(8);
-                    case 0x26: case 0x68: case 0x6D: case 0x6E: case 0x6F: case 0x24:
+                    case 0x26: case 0x68: case 0x6D: case 0x6E: case 0x6F:
                     {
                         Byte();
                         int length = Byte();
@@ -374,9 +365,8 @@ namespace FenneDex.Stubs.SqlServer
                             case 0x26: return length == 1 ? Byte() : length == 2 ? (short)UShort() : length == 4 ? (object)Int() : Long();
                             case 0x68: return Byte() != 0;
                             case 0x6D: return length == 4 ? BitConverter.ToSingle(Bytes(4), 0) : BitConverter.ToDouble(Bytes(8), 0);
-                            case 0x6E: return Money(length);
-                            case 0x6F: return Date(length);
-                            default: return new Guid(Bytes(16));
+                            case 0x6E: return Money();
+                            default: return Date();
                         }
                     }
                     case 0x6A: case 0x6C:
@@ -391,10 +381,10 @@ namespace FenneDex.Stubs.SqlServer
                         Array.Copy(Bytes(length - 1), magnitude, length - 1);
                         return new decimal(BitConverter.ToInt32(magnitude, 0), BitConverter.ToInt32(magnitude, 4), BitConverter.ToInt32(magnitude, 8), !positive, scale);
                     }
-                    case 0xA7: case 0xAF: case 0xE7: case 0xEF: case 0xA5: case 0xAD:
+                    case 0xA7: case 0xAF: case 0xE7: case 0xEF:
                     {
                         ushort max = UShort();
-                        if (type != 0xA5 && type != 0xAD) Bytes(5);
+                        Bytes(5);
                         byte[] data;
                         if (max == 0xFFFF)
                             data = Plp();
@@ -405,10 +395,10 @@ namespace FenneDex.Stubs.SqlServer
                         }
                         return Text(type, data);
                     }
-                    case 0x23: case 0x63: case 0x22:
+                    case 0x23: case 0x63:
                     {
                         Int();
-                        if (type != 0x22) Bytes(5);
+                        Bytes(5);
                         int length = Int();
                         return Text(type, length == -1 ? null : Bytes(length));
                     }
@@ -420,7 +410,6 @@ namespace FenneDex.Stubs.SqlServer
             private static object Text(byte type, byte[] data)
             {
                 if (data == null) return null;
-                if (type == 0xA5 || type == 0xAD || type == 0x22) return data;
                 return type == 0xE7 || type == 0xEF || type == 0x63 ? Encoding.Unicode.GetString(data) : Ansi.GetString(data);
             }
 
@@ -433,16 +422,16 @@ namespace FenneDex.Stubs.SqlServer
                 return data.ToArray();
             }
 
-            private decimal Money(int length)
+            /// <summary>money: the amount in ten-thousandths, high 4 bytes first.</summary>
+            private decimal Money()
             {
-                long value = length == 4 ? Int() : ((long)Int() << 32) | (uint)Int();
+                long value = ((long)Int() << 32) | (uint)Int();
                 return value / 10000m;
             }
 
-            private DateTime Date(int length)
+            /// <summary>datetime: days since 1900-01-01, then the time of day in 1/300 seconds.</summary>
+            private DateTime Date()
             {
-                if (length == 4)
-                    return new DateTime(1900, 1, 1).AddDays(UShort()).AddMinutes(UShort());
                 int days = Int();
                 uint ticks = (uint)Int();
                 return new DateTime(1900, 1, 1).AddDays(days).AddMilliseconds(Math.Round(ticks * 10 / 3.0));
@@ -551,32 +540,27 @@ namespace FenneDex.Stubs.SqlServer
                     case "tinyint": Byte(0x26); Byte(1); break;
                     case "bit": Byte(0x68); Byte(1); break;
                     case "float": Byte(0x6D); Byte(8); break;
-                    case "real": Byte(0x6D); Byte(4); break;
                     case "money": Byte(0x6E); Byte(8); break;
-                    case "smallmoney": Byte(0x6E); Byte(4); break;
-                    case "datetime": case "date": Byte(0x6F); Byte(8); break;
-                    case "smalldatetime": Byte(0x6F); Byte(4); break;
-                    case "uniqueidentifier": Byte(0x24); Byte(16); break;
+                    case "datetime": Byte(0x6F); Byte(8); break;
                     case "decimal": case "numeric":
                         Byte(type.Name == "decimal" ? (byte)0x6A : (byte)0x6C);
                         Byte(DecimalLength(type.Precision));
                         Byte(type.Precision);
                         Byte(type.Scale);
                         break;
-                    case "text": case "ntext": case "image":
-                        Byte(type.Name == "text" ? (byte)0x23 : type.Name == "ntext" ? (byte)0x63 : (byte)0x22);
+                    case "text": case "ntext":
+                        Byte(type.Name == "text" ? (byte)0x23 : (byte)0x63);
                         Int(type.Name == "ntext" ? 0x3FFFFFFF : 0x7FFFFFFF);
-                        if (type.Name != "image") Bytes(Collation);
+                        Bytes(Collation);
                         Byte(0);
                         break;
                     default:
                     {
-                        bool unicode = type.Name.StartsWith("n") || type.Name == "xml";
-                        bool binary = type.Name.EndsWith("binary");
-                        bool fixedLength = type.Name == "char" || type.Name == "nchar" || type.Name == "binary";
-                        Byte(binary ? (fixedLength ? (byte)0xAD : (byte)0xA5) : unicode ? (fixedLength ? (byte)0xEF : (byte)0xE7) : (fixedLength ? (byte)0xAF : (byte)0xA7));
-                        UShort(type.Length < 0 || type.Name == "xml" ? 0xFFFF : type.Length * (unicode ? 2 : 1));
-                        if (!binary) Bytes(Collation);
+                        bool unicode = type.Name.StartsWith("n");
+                        bool fixedLength = type.Name == "char" || type.Name == "nchar";
+                        Byte(unicode ? (fixedLength ? (byte)0xEF : (byte)0xE7) : (fixedLength ? (byte)0xAF : (byte)0xA7));
+                        UShort(type.Length < 0 ? 0xFFFF : type.Length * (unicode ? 2 : 1));
+                        Bytes(Collation);
                         break;
                     }
                 }
@@ -606,36 +590,28 @@ namespace FenneDex.Stubs.SqlServer
                         Byte(isNull ? (byte)0 : (byte)1);
                         if (!isNull) Byte(Convert.ToBoolean(value) ? (byte)1 : (byte)0);
                         return;
-                    case "float": case "real":
-                        Byte(isNull ? (byte)0 : type.Name == "real" ? (byte)4 : (byte)8);
-                        if (isNull) return;
-                        if (type.Name == "real") Bytes(BitConverter.GetBytes(Convert.ToSingle(value)));
-                        else Bytes(BitConverter.GetBytes(Convert.ToDouble(value)));
+                    case "float":
+                        Byte(isNull ? (byte)0 : (byte)8);
+                        if (!isNull) Bytes(BitConverter.GetBytes(Convert.ToDouble(value)));
                         return;
-                    case "money": case "smallmoney":
+                    case "money":
                     {
-                        Byte(isNull ? (byte)0 : type.Name == "money" ? (byte)8 : (byte)4);
+                        Byte(isNull ? (byte)0 : (byte)8);
                         if (isNull) return;
                         long v = (long)Math.Round(Convert.ToDecimal(value) * 10000m);
-                        if (type.Name == "smallmoney") Int((int)v);
-                        else { Int((int)(v >> 32)); Int((int)v); }
+                        Int((int)(v >> 32));
+                        Int((int)v);
                         return;
                     }
-                    case "datetime": case "date": case "smalldatetime":
+                    case "datetime":
                     {
-                        Byte(isNull ? (byte)0 : type.Name == "smalldatetime" ? (byte)4 : (byte)8);
+                        Byte(isNull ? (byte)0 : (byte)8);
                         if (isNull) return;
                         DateTime d = value is DateTime ? (DateTime)value : DateTime.Parse(Convert.ToString(value), System.Globalization.CultureInfo.InvariantCulture);
-                        TimeSpan time = d.TimeOfDay;
-                        int days = (d.Date - new DateTime(1900, 1, 1)).Days;
-                        if (type.Name == "smalldatetime") { UShort(days); UShort((int)time.TotalMinutes); }
-                        else { Int(days); Int((int)Math.Round(time.TotalMilliseconds * 0.3)); }
+                        Int((d.Date - new DateTime(1900, 1, 1)).Days);
+                        Int((int)Math.Round(d.TimeOfDay.TotalMilliseconds * 0.3));
                         return;
                     }
-                    case "uniqueidentifier":
-                        Byte(isNull ? (byte)0 : (byte)16);
-                        if (!isNull) Bytes((value is Guid ? (Guid)value : new Guid(Convert.ToString(value))).ToByteArray());
-                        return;
                     case "decimal": case "numeric":
                     {
                         byte length = DecimalLength(type.Precision);
@@ -652,7 +628,7 @@ namespace FenneDex.Stubs.SqlServer
                     }
                 }
                 byte[] data = isNull ? null : Data(type, value);
-                if (type.Name == "text" || type.Name == "ntext" || type.Name == "image")
+                if (type.Name == "text" || type.Name == "ntext")
                 {
                     if (data == null) { Byte(0); return; }
                     Byte(16);
@@ -661,7 +637,7 @@ namespace FenneDex.Stubs.SqlServer
                     Int(data.Length);
                     Bytes(data);
                 }
-                else if (type.Length < 0 || type.Name == "xml")
+                else if (type.Length < 0)
                 {
                     if (data == null) { Long(-1); return; }
                     Long(data.Length);
@@ -677,11 +653,9 @@ namespace FenneDex.Stubs.SqlServer
 
             private static byte[] Data(SqlType type, object value)
             {
-                if (type.Name.EndsWith("binary") || type.Name == "image")
-                    return value as byte[] ?? Encoding.UTF8.GetBytes(Convert.ToString(value));
                 string text = value is DateTime ? ((DateTime)value).ToString(Values.DateFormat) : Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
                 if (type.Length > 0 && text.Length > type.Length) text = text.Substring(0, type.Length);
-                bool unicode = type.Name.StartsWith("n") || type.Name == "xml";
+                bool unicode = type.Name.StartsWith("n");
                 return unicode ? Encoding.Unicode.GetBytes(text) : Ansi.GetBytes(text);
             }
         }

@@ -163,15 +163,8 @@ namespace FenneDex.Stubs.SqlServer
             switch (name)
             {
                 case "SCOPE_IDENTITY": sql.Append("last_insert_rowid()"); break;
-                case "GETDATE": case "SYSDATETIME": sql.Append(Now); break;
-                case "GETUTCDATE": sql.Append("strftime('%Y-%m-%d %H:%M:%f','now')"); break;
+                case "GETDATE": sql.Append(Now); break;
                 case "ISNULL": sql.Append("ifnull(").Append(Arguments(args)).Append(')'); break;
-                case "LEN": sql.Append("length(rtrim(").Append(Arguments(args)).Append("))"); break;
-                case "SUBSTRING": sql.Append("substr(").Append(Arguments(args)).Append(')'); break;
-                case "COUNT_BIG": sql.Append("count(").Append(Arguments(args)).Append(')'); break;
-                case "CHARINDEX":
-                    sql.Append("instr(").Append(Translate(args[1])).Append(", ").Append(Translate(args[0])).Append(')');
-                    break;
                 case "CONVERT":
                 {
                     int k = 0;
@@ -280,10 +273,7 @@ namespace FenneDex.Stubs.SqlServer
                 case "@@ROWCOUNT":
                     Bound["@__rowcount"] = m_Engine.RowCount;
                     return "@__rowcount";
-                case "@@IDENTITY": return "last_insert_rowid()";
                 case "@@VERSION": return Plain(new Token(TokenKind.String, Engine.Version, 0));
-                case "@@SPID": return m_Engine.Spid.ToString();
-                case "@@TRANCOUNT": return m_Engine.TransactionId != 0 ? "1" : "0";
             }
             object value;
             if (!m_Parameters.TryGetValue(token.Text, out value))
@@ -396,8 +386,7 @@ namespace FenneDex.Stubs.SqlServer
             if (first.Kind == TokenKind.Variable)
             {
                 string v = first.Text.ToUpperInvariant();
-                if (v == "@@ROWCOUNT" || v == "@@SPID" || v == "@@TRANCOUNT") return SqlType.Int;
-                if (v == "@@IDENTITY") return new SqlType("numeric", 0, 38, 0);
+                if (v == "@@ROWCOUNT") return SqlType.Int;
                 if (v == "@@VERSION") return new SqlType("nvarchar", 300);
                 return null;
             }
@@ -412,12 +401,10 @@ namespace FenneDex.Stubs.SqlServer
                     k = e.FindLastIndex(Token.Close(e, i + 1), x => x.Is("AS")) + 1;
                     return SqlType.Parse(e, ref k);
                 case "COUNT": return SqlType.Int;
-                case "COUNT_BIG": return new SqlType("bigint");
                 case "SCOPE_IDENTITY": return new SqlType("numeric", 0, 38, 0);
-                case "GETDATE": case "GETUTCDATE": case "SYSDATETIME": return new SqlType("datetime");
+                case "GETDATE": return new SqlType("datetime");
                 case "DB_ID": return new SqlType("smallint");
                 case "DB_NAME": case "SERVERPROPERTY": return new SqlType("nvarchar", 128);
-                case "LEN": case "CHARINDEX": return SqlType.Int;
                 case "ISNULL": case "COALESCE": return ExpressionType(Token.SplitCommas(e, i + 2, Token.Close(e, i + 1))[0]);
             }
             Function function = m_Engine.FindFunction(first.Text);
