@@ -25,6 +25,7 @@ namespace FenneDex.Stubs.SqlServer
         public TdsSession(TcpClient client, int spid)
         {
             m_Client = client;
+            m_Client.NoDelay = true;
             m_Stream = client.GetStream();
             m_Spid = spid;
         }
@@ -101,17 +102,18 @@ namespace FenneDex.Stubs.SqlServer
         private void Send(TokenWriter w)
         {
             byte[] data = w.ToArray();
+            MemoryStream packets = new MemoryStream();
             int offset = 0, packet = 1;
             do
             {
                 int length = Math.Min(m_PacketSize - 8, data.Length - offset);
                 bool last = offset + length >= data.Length;
                 byte[] header = { 0x04, (byte)(last ? 1 : 0), (byte)((length + 8) >> 8), (byte)(length + 8), (byte)(m_Spid >> 8), (byte)m_Spid, (byte)packet++, 0 };
-                m_Stream.Write(header, 0, 8);
-                m_Stream.Write(data, offset, length);
+                packets.Write(header, 0, 8);
+                packets.Write(data, offset, length);
                 offset += length;
             } while (offset < data.Length);
-            m_Stream.Flush();
+            m_Stream.Write(packets.GetBuffer(), 0, (int)packets.Length);
         }
 
         /// <summary>PRELOGIN: version 10.0.1600, encryption not supported, no instance, no MARS.</summary>
