@@ -106,6 +106,11 @@ namespace FenneDex.Stubs.SqlServer
                 {
                     throw Error(e, statement[0].Line);
                 }
+                catch (SqlError e)
+                {
+                    e.Line = Math.Max(e.Line, statement[0].Line);
+                    throw;
+                }
                 if (result.Count >= 0) RowCount = result.Count;
                 if (m_NoCount && result.Columns == null) result.Count = -1;
                 emit(result);
