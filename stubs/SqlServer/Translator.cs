@@ -382,7 +382,7 @@ namespace FenneDex.Stubs.SqlServer
                 first = e[2];
             }
             bool call = i + 1 < length && e[i + 1].IsSymbol("(");
-            if (first.Kind == TokenKind.String) return new SqlType(first.Unicode ? "nvarchar" : "varchar", Math.Max(1, first.Text.Length));
+            if (first.Kind == TokenKind.String && length == 1) return new SqlType(first.Unicode ? "nvarchar" : "varchar", Math.Max(1, first.Text.Length));
             if (first.Kind == TokenKind.Variable)
             {
                 string v = first.Text.ToUpperInvariant();
