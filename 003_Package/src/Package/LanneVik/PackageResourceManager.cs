@@ -101,7 +101,8 @@ namespace Package.LanneVik
 			{
 				public string AssemblyName  {  get {return m_DllHandlerFront.AssemblyName;}  }
 				public string PackageName   {  get {return string.Format("Package{0}.resx", m_FileIndex);}  }
-				public string BatchName     {  get {return string.Format("Batch{0}", m_BatchIndex);}   }
+				// MoveNext has already moved m_BatchIndex on past the batch it returned.
+				public string BatchName     {  get {return string.Format("Batch{0}", m_BatchIndex - 1);}   }
 
 				private int					m_Index;
 				private SQLBatch			m_Current;
