@@ -1,12 +1,9 @@
-using System;
-
 namespace Package.LanneVik
 {
 	/// <summary>
 	/// The options of a database that the package creates, edited by FormDatabaseProperties. An
 	/// empty value, "DEFAULT" recovery and compatibility level 0 leave the choice to the server.
 	/// </summary>
-	[Serializable]
 	internal class DatabaseProperties {
 
 		#region Fields
