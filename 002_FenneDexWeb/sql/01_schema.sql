@@ -187,7 +187,7 @@ GO
 -- OrderNumber is made by the server from the key: SO and eight digits (SO00000007).
 CREATE TABLE [dbo].[CalriRixOrders] (
 	[OrderID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-	[OrderNumber] AS ('SO' + SUBSTRING(CONVERT(varchar(9), 100000000 + [OrderID]), 2, 8)),
+	[OrderNumber] AS (CONVERT(varchar(10), 'SO' + SUBSTRING(CONVERT(varchar(9), 100000000 + [OrderID]), 2, 8))),
 	[OrderDate] datetime NOT NULL,
 	[CustomerID] int NOT NULL,
 	[OrderStatusID] int NULL,
