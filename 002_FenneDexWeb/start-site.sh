@@ -45,6 +45,8 @@ if [ "${1:-}" = stop ]; then
   exit 0
 fi
 mkdir -p "$data"
+# nginx started as root runs its workers as nobody: they write their temporary files below.
+chmod go+x "$data"
 
 if ! (echo >"/dev/tcp/127.0.0.1/$sqlport") 2>/dev/null; then
   mono "$repo/stubs/SqlServer/bin/Debug/net48/SqlServer.exe" --port "$sqlport" --data "$data/sqldata" >"$data/sqlserver.log" 2>&1 &

@@ -1,0 +1,29 @@
+using System;
+using System.Configuration;
+using FenneDex.Web.dbclass;
+
+namespace FenneDex.Tests.Web
+{
+    /// <summary>
+    /// The shop's database on the SQL Server stand-in that .ci/run starts (FENNEDEX_SQL_PORT, 1433),
+    /// installed by the package. The site's own code opens it by the connection string
+    /// silverlightshopConnectionString of its config, which this puts in the tests' configuration
+    /// (Mono lets it be changed while running).
+    /// </summary>
+    internal static class ShopDatabase
+    {
+        public static readonly string ConnectionString = "Data Source=127.0.0.1," + (Environment.GetEnvironmentVariable("FENNEDEX_SQL_PORT") ?? "1433")
+            + ";Initial Catalog=silverlightshop;User ID=sa;Password=FenneDex1";
+
+        static ShopDatabase()
+        {
+            ConfigurationManager.ConnectionStrings.Remove("silverlightshopConnectionString");
+            ConfigurationManager.ConnectionStrings.Add(new ConnectionStringSettings("silverlightshopConnectionString", ConnectionString, "System.Data.SqlClient"));
+        }
+
+        public static ServersDataClassesDataContext Open()
+        {
+            return new ServersDataClassesDataContext();
+        }
+    }
+}
