@@ -75,6 +75,8 @@ if [ "$sqlport" != 1433 ]; then
   sed -i "s/127\.0\.0\.1,1433/127.0.0.1,$sqlport/" "$root/web.config"
 fi
 
+# Common.ErrorHandler appends to Logs\FenneDex.WebLogs_<date>.txt under the web root.
+mkdir -p "$root/Logs"
 MONO_IOMAP=all fastcgi-mono-server4 --applications=/:"$root" --socket=tcp:127.0.0.1:"$fastcgiport" \
   --printlog --loglevels=Standard >"$data/fastcgi.log" 2>&1 &
 echo $! >"$data/fastcgi.pid"
