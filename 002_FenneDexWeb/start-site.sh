@@ -75,10 +75,11 @@ if [ "$sqlport" != 1433 ]; then
   sed -i "s/127\.0\.0\.1,1433/127.0.0.1,$sqlport/" "$root/web.config"
 fi
 
-# Common.ErrorHandler appends to Logs\FenneDex.WebLogs_<date>.txt under the web root.
-mkdir -p "$root/Logs"
-MONO_IOMAP=all fastcgi-mono-server4 --applications=/:"$root" --socket=tcp:127.0.0.1:"$fastcgiport" \
-  --printlog --loglevels=Standard >"$data/fastcgi.log" 2>&1 &
+# Common.ImageLib loads the font arial.ttf from the working folder: Debian's Liberation Sans
+# (fonts-liberation) under that name, in the folder the server runs in.
+ln -sf /usr/share/fonts/truetype/liberation/LiberationSans-Regular.ttf "$data/arial.ttf"
+(cd "$data" && MONO_IOMAP=all exec fastcgi-mono-server4 --applications=/:"$root" --socket=tcp:127.0.0.1:"$fastcgiport" \
+  --printlog --loglevels=Standard >"$data/fastcgi.log" 2>&1) &
 echo $! >"$data/fastcgi.pid"
 wait_port "$fastcgiport" fastcgi
 
