@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.IdentityModel.Policy;
 using System.IdentityModel.Selectors;
 using System.IdentityModel.Tokens;
@@ -9,7 +10,9 @@ using System.Reflection;
 using System.Security.Principal;
 using System.ServiceModel;
 using System.ServiceModel.Activation;
+using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
+using System.ServiceModel.Dispatcher;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
@@ -23,7 +26,7 @@ namespace FenneDex.Web.ws
     /// against the base address for a customBinding read from web.config, so the endpoints there
     /// carry absolute addresses; this puts each on the address the service is reached at (the
     /// base address the host hands in: the site's own URL of the .svc). Mono's own
-    /// ServiceHostFactory leaves this overload unimplemented.
+    /// ServiceHostFactory leaves this overload unimplemented. Each host gets AspNetCallContext.
     /// </summary>
     public class SiteServiceHostFactory : ServiceHostFactory
     {
@@ -32,7 +35,49 @@ namespace FenneDex.Web.ws
             ServiceHost oHost = new ServiceHost(BuildManager.GetType(constructorString, true), baseAddresses);
             foreach (ServiceEndpoint oEndpoint in oHost.Description.Endpoints)
                 oEndpoint.Address = new EndpointAddress(baseAddresses[0]);
+            oHost.Description.Behaviors.Add(new AspNetCallContext());
             return oHost;
+        }
+    }
+
+    /// <summary>
+    /// Mono's WCF runs each call on a thread of its own, without the request's HttpContext that
+    /// ASP.NET compatibility promises (ProductImages maps its folder through it, ErrorHandler its
+    /// log file) and without the caller's principal (Orders reads Thread.CurrentPrincipal): this
+    /// puts both on the call. Mono keeps the HttpContext in its own request context
+    /// (RequestContext.Context.Source, not public).
+    /// </summary>
+    class AspNetCallContext : IServiceBehavior, IDispatchMessageInspector
+    {
+        public void AddBindingParameters(ServiceDescription serviceDescription, ServiceHostBase serviceHostBase, Collection<ServiceEndpoint> endpoints, BindingParameterCollection bindingParameters)
+        {
+        }
+
+        public void ApplyDispatchBehavior(ServiceDescription serviceDescription, ServiceHostBase serviceHostBase)
+        {
+            foreach (ChannelDispatcher oChannelDispatcher in serviceHostBase.ChannelDispatchers)
+                foreach (EndpointDispatcher oEndpointDispatcher in oChannelDispatcher.Endpoints)
+                    oEndpointDispatcher.DispatchRuntime.MessageInspectors.Add(this);
+        }
+
+        public void Validate(ServiceDescription serviceDescription, ServiceHostBase serviceHostBase)
+        {
+        }
+
+        public object AfterReceiveRequest(ref Message request, IClientChannel channel, InstanceContext instanceContext)
+        {
+            object oRequestContext = OperationContext.Current.RequestContext;
+            object oContextInfo = oRequestContext.GetType().GetProperty("Context", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(oRequestContext, null);
+            HttpContext.Current = (HttpContext)oContextInfo.GetType().GetProperty("Source").GetValue(oContextInfo, null);
+            if (HttpContext.Current.User != null)
+                Thread.CurrentPrincipal = HttpContext.Current.User;
+            return null;
+        }
+
+        public void BeforeSendReply(ref Message reply, object correlationState)
+        {
+            HttpContext.Current = null;
+            Thread.CurrentPrincipal = new GenericPrincipal(new GenericIdentity(""), new string[0]);
         }
     }
 
