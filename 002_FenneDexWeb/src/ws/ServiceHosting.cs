@@ -119,7 +119,6 @@ namespace FenneDex.Web.ws
                     new CustomUserNameSecurityTokenAuthenticator(new CustomValidator()).ValidateToken(new UserNameSecurityToken(vCredentials[0], vCredentials[1])));
                 vPolicies.Add(new AuthorizationPolicy());
                 context.User = (IPrincipal)AuthorizationContext.CreateDefaultAuthorizationContext(vPolicies).Properties["Principal"];
-                Thread.CurrentPrincipal = context.User;
             }
             catch (Exception ex)
             {
