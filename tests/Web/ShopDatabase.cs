@@ -1,5 +1,7 @@
 using System;
 using System.Configuration;
+using System.Runtime.CompilerServices;
+using System.Web;
 using FenneDex.Web.dbclass;
 
 namespace FenneDex.Tests.Web
@@ -17,6 +19,9 @@ namespace FenneDex.Tests.Web
 
         static ShopDatabase()
         {
+            // System.Web, once started, puts a configuration of its own in place of the one changed
+            // here (HttpUtility, HttpContext start it): it is started first.
+            RuntimeHelpers.RunClassConstructor(typeof(HttpRuntime).TypeHandle);
             ConfigurationManager.ConnectionStrings.Remove("silverlightshopConnectionString");
             ConfigurationManager.ConnectionStrings.Add(new ConnectionStringSettings("silverlightshopConnectionString", ConnectionString, "System.Data.SqlClient"));
         }
