@@ -39,6 +39,12 @@ namespace FenneDex.Stubs.SqlServer
     {
         public const string DateFormat = "yyyy-MM-dd HH:mm:ss.fff";
 
+        /// <summary>
+        /// Mono.Data.Sqlite reads text only up to a NUL character: a NUL is stored as this
+        /// private-use character and read back as NUL.
+        /// </summary>
+        public const char StoredNul = '\uE000';
+
         /// <summary>A parameter's value as this stand-in stores it in SQLite (dates as text, decimals as REAL, bits as 0/1).</summary>
         public static object ToSqlite(object value)
         {
@@ -46,7 +52,7 @@ namespace FenneDex.Stubs.SqlServer
             if (value is bool) return (bool)value ? 1L : 0L;
             if (value is decimal) return (double)(decimal)value;
             if (value is DateTime) return ((DateTime)value).ToString(DateFormat, CultureInfo.InvariantCulture);
-            if (value is char) return value.ToString();
+            if (value is char || value is string) return value.ToString().Replace('\0', StoredNul);
             return value;
         }
     }
@@ -163,6 +169,8 @@ namespace FenneDex.Stubs.SqlServer
                     {
                         object[] row = new object[reader.FieldCount];
                         reader.GetValues(row);
+                        for (int i = 0; i < row.Length; i++)
+                            if (row[i] is string) row[i] = ((string)row[i]).Replace(Values.StoredNul, '\0');
                         result.Rows.Add(row);
                     }
                     for (int i = 0; i < result.Columns.Count; i++)

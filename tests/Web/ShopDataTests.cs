@@ -143,6 +143,7 @@ namespace FenneDex.Tests.Web
             Assert.Equal(0, result.IErrorCode);
             Assert.Matches(new Regex("^SO[0-9]{8}$"), result.CalriRixOrdersRow.OrderNumber);
             Assert.Equal("Ann Order", result.CalriRixOrderCustomerRow.FullName);
+            Assert.Equal(result.CalriRixOrderCustomerRow.CustomerType, ShopDatabase.Open().CalriRixCustomers.Single(c => c.CustomerID == result.CalriRixOrderCustomerRow.CustomerID).CustomerType);
             Assert.Equal("manager@yourdomain.com", result.CalriRixSalesRepRow.Username);
             CalriRixOrder stored = ShopDatabase.Open().CalriRixOrders.Single(o => o.OrderNumber == result.CalriRixOrdersRow.OrderNumber);
             Assert.Equal(79.98m, stored.OrderSubTotal);
