@@ -1,7 +1,10 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Net;
 using System.Threading;
+using FenneDex.Web.ws;
 using Xunit;
 
 namespace FenneDex.Tests.Web
@@ -44,6 +47,35 @@ namespace FenneDex.Tests.Web
                     Directory.Delete(folder, true);
                 }
                 Assert.Contains("Committed Event occured.", installutil.StandardOutput.ReadToEnd());
+            }
+        }
+
+        /// <summary>
+        /// A service call that fails (a list of pages of no rows) is written by Common.ErrorHandler
+        /// to the day's log file in the site's Logs folder, read back through the site.
+        /// </summary>
+        [Fact]
+        public void AFailingServiceCallIsWrittenToTheDaysLog()
+        {
+            string log = ServiceSite.Url + "/Logs/FenneDex.WebLogs_" + DateTime.Now.ToString("ddMMyyyy") + ".txt";
+            int before = LogLines(log).Length;
+
+            Assert.Equal(1, ServiceSite.Open<IManager_PaymentMethodMaintService>("Manager_PaymentMethodServ").GetCalriRixPaymentMethodList("", 0, 0).IErrorCode);
+
+            string[] lines = LogLines(log);
+            Assert.Equal(before + 1, lines.Length);
+            Assert.EndsWith("#Attempted to divide by zero.", lines.Last());
+        }
+
+        private static string[] LogLines(string url)
+        {
+            try
+            {
+                return new WebClient().DownloadString(url).Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+            }
+            catch (WebException ex) when (((HttpWebResponse)ex.Response).StatusCode == HttpStatusCode.NotFound)
+            {
+                return new string[0];
             }
         }
 
