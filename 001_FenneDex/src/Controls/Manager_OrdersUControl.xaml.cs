@@ -161,7 +161,6 @@ namespace FenneDex.Controls
             // Busy is set before the confirm box, so both outcomes must settle it.
             Manager_OrdersEditBusyIndicator.IsBusy = true;
 
-            CalriRixOrderRow = (FenneDex.Manager_OrdersClientServRef.CalriRixOrder)this.DataContext;
             if (MessageBox.Show("Are you sure you want to delete this record?", "Delete", MessageBoxButton.OKCancel) == MessageBoxResult.OK)
             {
                 this.Manager_OrdersClientServRef.DeleteRowAsync(CalriRixOrderRow.OrderID);

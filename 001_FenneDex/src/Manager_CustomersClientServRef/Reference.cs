@@ -5,7 +5,7 @@ namespace FenneDex.Manager_CustomersClientServRef {
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="Manager_Customers_CalriRixCustomerReturnList", Namespace="http://schemas.datacontract.org/2004/07/CalriRixProfileServices")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Manager_Customers_CalriRixCustomerReturnList", Namespace="http://schemas.datacontract.org/2004/07/FenneDex.Web.ws")]
     public partial class Manager_Customers_CalriRixCustomerReturnList : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string ErrorMessageField;
@@ -17,6 +17,18 @@ namespace FenneDex.Manager_CustomersClientServRef {
         private int iSelectedRowIndexField;
         
         private FenneDex.Manager_CustomersClientServRef.CalriRixCustomer[] oCalriRixCustomerRowField;
+        
+        private FenneDex.Manager_CustomersClientServRef.CalriRixCustomer[] CalriRixCustomerListField;
+        
+        private int ICurrentPageNumberField;
+        
+        private int ICurrentRecordIndexField;
+        
+        private int IErrorCodeField;
+        
+        private string SErrorDescriptionField;
+        
+        private int iRowsCountField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
         public string ErrorMessage {
@@ -83,6 +95,84 @@ namespace FenneDex.Manager_CustomersClientServRef {
             }
         }
         
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public FenneDex.Manager_CustomersClientServRef.CalriRixCustomer[] CalriRixCustomerList {
+            get {
+                return this.CalriRixCustomerListField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CalriRixCustomerListField, value) != true)) {
+                    this.CalriRixCustomerListField = value;
+                    this.RaisePropertyChanged("CalriRixCustomerList");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ICurrentPageNumber {
+            get {
+                return this.ICurrentPageNumberField;
+            }
+            set {
+                if ((this.ICurrentPageNumberField.Equals(value) != true)) {
+                    this.ICurrentPageNumberField = value;
+                    this.RaisePropertyChanged("ICurrentPageNumber");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ICurrentRecordIndex {
+            get {
+                return this.ICurrentRecordIndexField;
+            }
+            set {
+                if ((this.ICurrentRecordIndexField.Equals(value) != true)) {
+                    this.ICurrentRecordIndexField = value;
+                    this.RaisePropertyChanged("ICurrentRecordIndex");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int IErrorCode {
+            get {
+                return this.IErrorCodeField;
+            }
+            set {
+                if ((this.IErrorCodeField.Equals(value) != true)) {
+                    this.IErrorCodeField = value;
+                    this.RaisePropertyChanged("IErrorCode");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string SErrorDescription {
+            get {
+                return this.SErrorDescriptionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SErrorDescriptionField, value) != true)) {
+                    this.SErrorDescriptionField = value;
+                    this.RaisePropertyChanged("SErrorDescription");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int iRowsCount {
+            get {
+                return this.iRowsCountField;
+            }
+            set {
+                if ((this.iRowsCountField.Equals(value) != true)) {
+                    this.iRowsCountField = value;
+                    this.RaisePropertyChanged("iRowsCount");
+                }
+            }
+        }
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -95,12 +185,18 @@ namespace FenneDex.Manager_CustomersClientServRef {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="Manager_Customers_CalriRixCustomerRow", Namespace="http://schemas.datacontract.org/2004/07/CalriRixProfileServices")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Manager_Customers_CalriRixCustomerRow", Namespace="http://schemas.datacontract.org/2004/07/FenneDex.Web.ws")]
     public partial class Manager_Customers_CalriRixCustomerRow : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string ErrorMessageField;
         
         private FenneDex.Manager_CustomersClientServRef.CalriRixCustomer oCalriRixCustomerRowField;
+        
+        private FenneDex.Manager_CustomersClientServRef.CalriRixCustomer CalriRixCustomerRowField;
+        
+        private int IErrorCodeField;
+        
+        private string SErrorDescriptionField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
         public string ErrorMessage {
@@ -128,6 +224,45 @@ namespace FenneDex.Manager_CustomersClientServRef {
             }
         }
         
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public FenneDex.Manager_CustomersClientServRef.CalriRixCustomer CalriRixCustomerRow {
+            get {
+                return this.CalriRixCustomerRowField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CalriRixCustomerRowField, value) != true)) {
+                    this.CalriRixCustomerRowField = value;
+                    this.RaisePropertyChanged("CalriRixCustomerRow");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int IErrorCode {
+            get {
+                return this.IErrorCodeField;
+            }
+            set {
+                if ((this.IErrorCodeField.Equals(value) != true)) {
+                    this.IErrorCodeField = value;
+                    this.RaisePropertyChanged("IErrorCode");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string SErrorDescription {
+            get {
+                return this.SErrorDescriptionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SErrorDescriptionField, value) != true)) {
+                    this.SErrorDescriptionField = value;
+                    this.RaisePropertyChanged("SErrorDescription");
+                }
+            }
+        }
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -140,7 +275,7 @@ namespace FenneDex.Manager_CustomersClientServRef {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="CalriRixCustomer", Namespace="http://schemas.datacontract.org/2004/07/CalriRixProfileServices")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CalriRixCustomer", Namespace="http://schemas.datacontract.org/2004/07/FenneDex.Web.dbclass")]
     public partial class CalriRixCustomer : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string AddressLineOneField;
@@ -176,6 +311,48 @@ namespace FenneDex.Manager_CustomersClientServRef {
         private string SilverlightUserIdField;
         
         private string StateField;
+        
+        private string AccountNumberField;
+        
+        private string BillingAddress1Field;
+        
+        private string BillingAddress2Field;
+        
+        private string BillingCityField;
+        
+        private string BillingStateField;
+        
+        private string BillingZipCodeField;
+        
+        private string CompanyNameField;
+        
+        private int CustomerIDField;
+        
+        private char CustomerTypeField;
+        
+        private System.Nullable<decimal> DiscountField;
+        
+        private string EmailAddressField;
+        
+        private string FullNameField;
+        
+        private System.Nullable<bool> IsShippingAddressResidentialField;
+        
+        private System.DateTime ModifiedDateField;
+        
+        private string PhoneNumberField;
+        
+        private string ShippingAddress1Field;
+        
+        private string ShippingAddress2Field;
+        
+        private string ShippingCityField;
+        
+        private string ShippingStateField;
+        
+        private string ShippingZipCodeField;
+        
+        private string ShopPasswordField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
         public string AddressLineOne {
@@ -398,6 +575,279 @@ namespace FenneDex.Manager_CustomersClientServRef {
             }
         }
         
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string AccountNumber {
+            get {
+                return this.AccountNumberField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.AccountNumberField, value) != true)) {
+                    this.AccountNumberField = value;
+                    this.RaisePropertyChanged("AccountNumber");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string BillingAddress1 {
+            get {
+                return this.BillingAddress1Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.BillingAddress1Field, value) != true)) {
+                    this.BillingAddress1Field = value;
+                    this.RaisePropertyChanged("BillingAddress1");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string BillingAddress2 {
+            get {
+                return this.BillingAddress2Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.BillingAddress2Field, value) != true)) {
+                    this.BillingAddress2Field = value;
+                    this.RaisePropertyChanged("BillingAddress2");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string BillingCity {
+            get {
+                return this.BillingCityField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.BillingCityField, value) != true)) {
+                    this.BillingCityField = value;
+                    this.RaisePropertyChanged("BillingCity");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string BillingState {
+            get {
+                return this.BillingStateField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.BillingStateField, value) != true)) {
+                    this.BillingStateField = value;
+                    this.RaisePropertyChanged("BillingState");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string BillingZipCode {
+            get {
+                return this.BillingZipCodeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.BillingZipCodeField, value) != true)) {
+                    this.BillingZipCodeField = value;
+                    this.RaisePropertyChanged("BillingZipCode");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CompanyName {
+            get {
+                return this.CompanyNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CompanyNameField, value) != true)) {
+                    this.CompanyNameField = value;
+                    this.RaisePropertyChanged("CompanyName");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int CustomerID {
+            get {
+                return this.CustomerIDField;
+            }
+            set {
+                if ((this.CustomerIDField.Equals(value) != true)) {
+                    this.CustomerIDField = value;
+                    this.RaisePropertyChanged("CustomerID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public char CustomerType {
+            get {
+                return this.CustomerTypeField;
+            }
+            set {
+                if ((this.CustomerTypeField.Equals(value) != true)) {
+                    this.CustomerTypeField = value;
+                    this.RaisePropertyChanged("CustomerType");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> Discount {
+            get {
+                return this.DiscountField;
+            }
+            set {
+                if ((this.DiscountField.Equals(value) != true)) {
+                    this.DiscountField = value;
+                    this.RaisePropertyChanged("Discount");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string EmailAddress {
+            get {
+                return this.EmailAddressField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.EmailAddressField, value) != true)) {
+                    this.EmailAddressField = value;
+                    this.RaisePropertyChanged("EmailAddress");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string FullName {
+            get {
+                return this.FullNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.FullNameField, value) != true)) {
+                    this.FullNameField = value;
+                    this.RaisePropertyChanged("FullName");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<bool> IsShippingAddressResidential {
+            get {
+                return this.IsShippingAddressResidentialField;
+            }
+            set {
+                if ((this.IsShippingAddressResidentialField.Equals(value) != true)) {
+                    this.IsShippingAddressResidentialField = value;
+                    this.RaisePropertyChanged("IsShippingAddressResidential");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime ModifiedDate {
+            get {
+                return this.ModifiedDateField;
+            }
+            set {
+                if ((this.ModifiedDateField.Equals(value) != true)) {
+                    this.ModifiedDateField = value;
+                    this.RaisePropertyChanged("ModifiedDate");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string PhoneNumber {
+            get {
+                return this.PhoneNumberField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.PhoneNumberField, value) != true)) {
+                    this.PhoneNumberField = value;
+                    this.RaisePropertyChanged("PhoneNumber");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ShippingAddress1 {
+            get {
+                return this.ShippingAddress1Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ShippingAddress1Field, value) != true)) {
+                    this.ShippingAddress1Field = value;
+                    this.RaisePropertyChanged("ShippingAddress1");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ShippingAddress2 {
+            get {
+                return this.ShippingAddress2Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ShippingAddress2Field, value) != true)) {
+                    this.ShippingAddress2Field = value;
+                    this.RaisePropertyChanged("ShippingAddress2");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ShippingCity {
+            get {
+                return this.ShippingCityField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ShippingCityField, value) != true)) {
+                    this.ShippingCityField = value;
+                    this.RaisePropertyChanged("ShippingCity");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ShippingState {
+            get {
+                return this.ShippingStateField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ShippingStateField, value) != true)) {
+                    this.ShippingStateField = value;
+                    this.RaisePropertyChanged("ShippingState");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ShippingZipCode {
+            get {
+                return this.ShippingZipCodeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ShippingZipCodeField, value) != true)) {
+                    this.ShippingZipCodeField = value;
+                    this.RaisePropertyChanged("ShippingZipCode");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ShopPassword {
+            get {
+                return this.ShopPasswordField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ShopPasswordField, value) != true)) {
+                    this.ShopPasswordField = value;
+                    this.RaisePropertyChanged("ShopPassword");
+                }
+            }
+        }
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -410,7 +860,7 @@ namespace FenneDex.Manager_CustomersClientServRef {
     
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [global::System.Runtime.Serialization.DataContractAttribute(Name="Manager_Customers_ReturnResults", Namespace="http://schemas.datacontract.org/2004/07/CalriRixProfileServices")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="Manager_Customers_ReturnResults", Namespace="http://schemas.datacontract.org/2004/07/FenneDex.Web.ws")]
     public partial class Manager_Customers_ReturnResults : object, global::System.ComponentModel.INotifyPropertyChanged {
         
         private string ErrorMessageField;
@@ -422,6 +872,10 @@ namespace FenneDex.Manager_CustomersClientServRef {
         private string sStoredProcErrorField;
         
         private string sStoredProcedureCalledField;
+        
+        private int IErrorCodeField;
+        
+        private string SErrorDescriptionField;
         
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
         public string ErrorMessage {
@@ -488,6 +942,32 @@ namespace FenneDex.Manager_CustomersClientServRef {
             }
         }
         
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int IErrorCode {
+            get {
+                return this.IErrorCodeField;
+            }
+            set {
+                if ((this.IErrorCodeField.Equals(value) != true)) {
+                    this.IErrorCodeField = value;
+                    this.RaisePropertyChanged("IErrorCode");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string SErrorDescription {
+            get {
+                return this.SErrorDescriptionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SErrorDescriptionField, value) != true)) {
+                    this.SErrorDescriptionField = value;
+                    this.RaisePropertyChanged("SErrorDescription");
+                }
+            }
+        }
+        
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -500,7 +980,7 @@ namespace FenneDex.Manager_CustomersClientServRef {
     
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [global::System.Runtime.Serialization.DataContractAttribute(Name="Manager_Customers_CalriRixCustomerNewRowReturnResults", Namespace="http://schemas.datacontract.org/2004/07/CalriRixProfileServices")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="Manager_Customers_CalriRixCustomerNewRowReturnResults", Namespace="http://schemas.datacontract.org/2004/07/FenneDex.Web.ws")]
     public partial class Manager_Customers_CalriRixCustomerNewRowReturnResults : object, global::System.ComponentModel.INotifyPropertyChanged {
         
         private string ErrorMessageField;
@@ -508,6 +988,12 @@ namespace FenneDex.Manager_CustomersClientServRef {
         private bool OKStatusField;
         
         private FenneDex.Manager_CustomersClientServRef.CalriRixCustomer oCalriRixCustomerRowField;
+        
+        private int ICalriRixCustomerIdentityField;
+        
+        private int IErrorCodeField;
+        
+        private string SErrorDescriptionField;
         
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
         public string ErrorMessage {
@@ -548,6 +1034,45 @@ namespace FenneDex.Manager_CustomersClientServRef {
             }
         }
         
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ICalriRixCustomerIdentity {
+            get {
+                return this.ICalriRixCustomerIdentityField;
+            }
+            set {
+                if ((this.ICalriRixCustomerIdentityField.Equals(value) != true)) {
+                    this.ICalriRixCustomerIdentityField = value;
+                    this.RaisePropertyChanged("ICalriRixCustomerIdentity");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int IErrorCode {
+            get {
+                return this.IErrorCodeField;
+            }
+            set {
+                if ((this.IErrorCodeField.Equals(value) != true)) {
+                    this.IErrorCodeField = value;
+                    this.RaisePropertyChanged("IErrorCode");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string SErrorDescription {
+            get {
+                return this.SErrorDescriptionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SErrorDescriptionField, value) != true)) {
+                    this.SErrorDescriptionField = value;
+                    this.RaisePropertyChanged("SErrorDescription");
+                }
+            }
+        }
+        
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -560,7 +1085,7 @@ namespace FenneDex.Manager_CustomersClientServRef {
     
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [global::System.Runtime.Serialization.DataContractAttribute(Name="Manager_UserExistsReturnResults", Namespace="http://schemas.datacontract.org/2004/07/CalriRixProfileServices")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="Manager_UserExistsReturnResults", Namespace="http://schemas.datacontract.org/2004/07/FenneDex.Web.ws")]
     public partial class Manager_UserExistsReturnResults : object, global::System.ComponentModel.INotifyPropertyChanged {
         
         private string ErrorMessageField;
@@ -568,6 +1093,10 @@ namespace FenneDex.Manager_CustomersClientServRef {
         private bool OKStatusField;
         
         private bool UserExistsField;
+        
+        private int IErrorCodeField;
+        
+        private string SErrorDescriptionField;
         
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
         public string ErrorMessage {
@@ -604,6 +1133,32 @@ namespace FenneDex.Manager_CustomersClientServRef {
                 if ((this.UserExistsField.Equals(value) != true)) {
                     this.UserExistsField = value;
                     this.RaisePropertyChanged("UserExists");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int IErrorCode {
+            get {
+                return this.IErrorCodeField;
+            }
+            set {
+                if ((this.IErrorCodeField.Equals(value) != true)) {
+                    this.IErrorCodeField = value;
+                    this.RaisePropertyChanged("IErrorCode");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string SErrorDescription {
+            get {
+                return this.SErrorDescriptionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SErrorDescriptionField, value) != true)) {
+                    this.SErrorDescriptionField = value;
+                    this.RaisePropertyChanged("SErrorDescription");
                 }
             }
         }

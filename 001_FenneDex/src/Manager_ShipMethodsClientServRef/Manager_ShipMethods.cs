@@ -4,7 +4,7 @@ namespace FenneDex.Manager_ShipMethodsClientServRef {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="CalriRixShipMethod", Namespace="http://schemas.datacontract.org/2004/07/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CalriRixShipMethod", Namespace="http://schemas.datacontract.org/2004/07/FenneDex.Web.dbclass")]
     public partial class CalriRixShipMethod : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
@@ -134,6 +134,14 @@ namespace FenneDex.Manager_ShipMethodsClientServRef {
         private string StringImageFileNameField;
         
         private int UniqueUpdateIDField;
+        
+        private System.DateTime ModifiedDateField;
+        
+        private System.Nullable<decimal> ShipBaseField;
+        
+        private int ShipMethodIDField;
+        
+        private decimal ShipRateField;
         
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -911,7 +919,7 @@ namespace FenneDex.Manager_ShipMethodsClientServRef {
             }
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=59)]
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
         public string ShipMethodName {
             get {
                 return this.ShipMethodNameField;
@@ -963,6 +971,58 @@ namespace FenneDex.Manager_ShipMethodsClientServRef {
             }
         }
         
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime ModifiedDate {
+            get {
+                return this.ModifiedDateField;
+            }
+            set {
+                if ((this.ModifiedDateField.Equals(value) != true)) {
+                    this.ModifiedDateField = value;
+                    this.RaisePropertyChanged("ModifiedDate");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> ShipBase {
+            get {
+                return this.ShipBaseField;
+            }
+            set {
+                if ((this.ShipBaseField.Equals(value) != true)) {
+                    this.ShipBaseField = value;
+                    this.RaisePropertyChanged("ShipBase");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ShipMethodID {
+            get {
+                return this.ShipMethodIDField;
+            }
+            set {
+                if ((this.ShipMethodIDField.Equals(value) != true)) {
+                    this.ShipMethodIDField = value;
+                    this.RaisePropertyChanged("ShipMethodID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal ShipRate {
+            get {
+                return this.ShipRateField;
+            }
+            set {
+                if ((this.ShipRateField.Equals(value) != true)) {
+                    this.ShipRateField = value;
+                    this.RaisePropertyChanged("ShipRate");
+                }
+            }
+        }
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -974,7 +1034,7 @@ namespace FenneDex.Manager_ShipMethodsClientServRef {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="Manager_ShipMethods_CalriRixShipMethodRow", Namespace="http://tempuri.org/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Manager_ShipMethods_CalriRixShipMethodRow", Namespace="http://schemas.datacontract.org/2004/07/FenneDex.Web.ws")]
     public partial class Manager_ShipMethods_CalriRixShipMethodRow : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
@@ -982,6 +1042,12 @@ namespace FenneDex.Manager_ShipMethodsClientServRef {
         private FenneDex.Manager_ShipMethodsClientServRef.CalriRixShipMethod oCalriRixShipMethodRowField;
         
         private FenneDex.Manager_ShipMethodsClientServRef.Manager_ShipMethods_ReturnResults oReturnResultsField;
+        
+        private FenneDex.Manager_ShipMethodsClientServRef.CalriRixShipMethod CalriRixShipMethodRowField;
+        
+        private int IErrorCodeField;
+        
+        private string SErrorDescriptionField;
         
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -1018,6 +1084,45 @@ namespace FenneDex.Manager_ShipMethodsClientServRef {
             }
         }
         
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public FenneDex.Manager_ShipMethodsClientServRef.CalriRixShipMethod CalriRixShipMethodRow {
+            get {
+                return this.CalriRixShipMethodRowField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CalriRixShipMethodRowField, value) != true)) {
+                    this.CalriRixShipMethodRowField = value;
+                    this.RaisePropertyChanged("CalriRixShipMethodRow");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int IErrorCode {
+            get {
+                return this.IErrorCodeField;
+            }
+            set {
+                if ((this.IErrorCodeField.Equals(value) != true)) {
+                    this.IErrorCodeField = value;
+                    this.RaisePropertyChanged("IErrorCode");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string SErrorDescription {
+            get {
+                return this.SErrorDescriptionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SErrorDescriptionField, value) != true)) {
+                    this.SErrorDescriptionField = value;
+                    this.RaisePropertyChanged("SErrorDescription");
+                }
+            }
+        }
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1029,7 +1134,7 @@ namespace FenneDex.Manager_ShipMethodsClientServRef {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="Manager_ShipMethods_CalriRixShipMethodReturnList", Namespace="http://tempuri.org/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Manager_ShipMethods_CalriRixShipMethodReturnList", Namespace="http://schemas.datacontract.org/2004/07/FenneDex.Web.ws")]
     public partial class Manager_ShipMethods_CalriRixShipMethodReturnList : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
@@ -1037,6 +1142,18 @@ namespace FenneDex.Manager_ShipMethodsClientServRef {
         private FenneDex.Manager_ShipMethodsClientServRef.CalriRixShipMethod[] aoCalriRixShipMethodListField;
         
         private FenneDex.Manager_ShipMethodsClientServRef.Manager_ShipMethods_ReturnResults oReturnResultsField;
+        
+        private FenneDex.Manager_ShipMethodsClientServRef.CalriRixShipMethod[] CalriRixShipMethodListField;
+        
+        private int ICurrentPageNumberField;
+        
+        private int ICurrentRecordIndexField;
+        
+        private int IErrorCodeField;
+        
+        private string SErrorDescriptionField;
+        
+        private int iRowsCountField;
         
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -1073,6 +1190,84 @@ namespace FenneDex.Manager_ShipMethodsClientServRef {
             }
         }
         
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public FenneDex.Manager_ShipMethodsClientServRef.CalriRixShipMethod[] CalriRixShipMethodList {
+            get {
+                return this.CalriRixShipMethodListField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CalriRixShipMethodListField, value) != true)) {
+                    this.CalriRixShipMethodListField = value;
+                    this.RaisePropertyChanged("CalriRixShipMethodList");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ICurrentPageNumber {
+            get {
+                return this.ICurrentPageNumberField;
+            }
+            set {
+                if ((this.ICurrentPageNumberField.Equals(value) != true)) {
+                    this.ICurrentPageNumberField = value;
+                    this.RaisePropertyChanged("ICurrentPageNumber");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ICurrentRecordIndex {
+            get {
+                return this.ICurrentRecordIndexField;
+            }
+            set {
+                if ((this.ICurrentRecordIndexField.Equals(value) != true)) {
+                    this.ICurrentRecordIndexField = value;
+                    this.RaisePropertyChanged("ICurrentRecordIndex");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int IErrorCode {
+            get {
+                return this.IErrorCodeField;
+            }
+            set {
+                if ((this.IErrorCodeField.Equals(value) != true)) {
+                    this.IErrorCodeField = value;
+                    this.RaisePropertyChanged("IErrorCode");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string SErrorDescription {
+            get {
+                return this.SErrorDescriptionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SErrorDescriptionField, value) != true)) {
+                    this.SErrorDescriptionField = value;
+                    this.RaisePropertyChanged("SErrorDescription");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int iRowsCount {
+            get {
+                return this.iRowsCountField;
+            }
+            set {
+                if ((this.iRowsCountField.Equals(value) != true)) {
+                    this.iRowsCountField = value;
+                    this.RaisePropertyChanged("iRowsCount");
+                }
+            }
+        }
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1084,7 +1279,7 @@ namespace FenneDex.Manager_ShipMethodsClientServRef {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="Manager_ShipMethods_ReturnResults", Namespace="http://tempuri.org/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Manager_ShipMethods_ReturnResults", Namespace="http://schemas.datacontract.org/2004/07/FenneDex.Web.ws")]
     public partial class Manager_ShipMethods_ReturnResults : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
@@ -1092,6 +1287,10 @@ namespace FenneDex.Manager_ShipMethodsClientServRef {
         private string sCultureDateFormatField;
         
         private string sErrorMessageField;
+        
+        private int IErrorCodeField;
+        
+        private string SErrorDescriptionField;
         
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -1128,6 +1327,32 @@ namespace FenneDex.Manager_ShipMethodsClientServRef {
             }
         }
         
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int IErrorCode {
+            get {
+                return this.IErrorCodeField;
+            }
+            set {
+                if ((this.IErrorCodeField.Equals(value) != true)) {
+                    this.IErrorCodeField = value;
+                    this.RaisePropertyChanged("IErrorCode");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string SErrorDescription {
+            get {
+                return this.SErrorDescriptionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SErrorDescriptionField, value) != true)) {
+                    this.SErrorDescriptionField = value;
+                    this.RaisePropertyChanged("SErrorDescription");
+                }
+            }
+        }
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1139,7 +1364,7 @@ namespace FenneDex.Manager_ShipMethodsClientServRef {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="Manager_ShipMethods_CalriRixShipMethodNewRowReturnResults", Namespace="http://tempuri.org/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Manager_ShipMethods_CalriRixShipMethodNewRowReturnResults", Namespace="http://schemas.datacontract.org/2004/07/FenneDex.Web.ws")]
     public partial class Manager_ShipMethods_CalriRixShipMethodNewRowReturnResults : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
@@ -1147,6 +1372,12 @@ namespace FenneDex.Manager_ShipMethodsClientServRef {
         private int iReccordPKIDField;
         
         private FenneDex.Manager_ShipMethodsClientServRef.Manager_ShipMethods_ReturnResults oReturnResultsField;
+        
+        private int ICalriRixShipMethodIdentityField;
+        
+        private int IErrorCodeField;
+        
+        private string SErrorDescriptionField;
         
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -1183,12 +1414,146 @@ namespace FenneDex.Manager_ShipMethodsClientServRef {
             }
         }
         
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ICalriRixShipMethodIdentity {
+            get {
+                return this.ICalriRixShipMethodIdentityField;
+            }
+            set {
+                if ((this.ICalriRixShipMethodIdentityField.Equals(value) != true)) {
+                    this.ICalriRixShipMethodIdentityField = value;
+                    this.RaisePropertyChanged("ICalriRixShipMethodIdentity");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int IErrorCode {
+            get {
+                return this.IErrorCodeField;
+            }
+            set {
+                if ((this.IErrorCodeField.Equals(value) != true)) {
+                    this.IErrorCodeField = value;
+                    this.RaisePropertyChanged("IErrorCode");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string SErrorDescription {
+            get {
+                return this.SErrorDescriptionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SErrorDescriptionField, value) != true)) {
+                    this.SErrorDescriptionField = value;
+                    this.RaisePropertyChanged("SErrorDescription");
+                }
+            }
+        }
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
             System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetCalriRixShipMethodListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetCalriRixShipMethodListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public FenneDex.Manager_ShipMethodsClientServRef.Manager_ShipMethods_CalriRixShipMethodReturnList Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((FenneDex.Manager_ShipMethodsClientServRef.Manager_ShipMethods_CalriRixShipMethodReturnList)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetCalriRixShipMethodRowCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetCalriRixShipMethodRowCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public FenneDex.Manager_ShipMethodsClientServRef.Manager_ShipMethods_CalriRixShipMethodRow Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((FenneDex.Manager_ShipMethodsClientServRef.Manager_ShipMethods_CalriRixShipMethodRow)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class UpdateCalriRixShipMethodRowCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal UpdateCalriRixShipMethodRowCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public FenneDex.Manager_ShipMethodsClientServRef.Manager_ShipMethods_ReturnResults Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((FenneDex.Manager_ShipMethodsClientServRef.Manager_ShipMethods_ReturnResults)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class InsertNewCalriRixShipMethodRowCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal InsertNewCalriRixShipMethodRowCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public FenneDex.Manager_ShipMethodsClientServRef.Manager_ShipMethods_CalriRixShipMethodNewRowReturnResults Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((FenneDex.Manager_ShipMethodsClientServRef.Manager_ShipMethods_CalriRixShipMethodNewRowReturnResults)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class DeleteRowCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal DeleteRowCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public FenneDex.Manager_ShipMethodsClientServRef.Manager_ShipMethods_ReturnResults Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((FenneDex.Manager_ShipMethodsClientServRef.Manager_ShipMethods_ReturnResults)(this.results[0]));
             }
         }
     }

@@ -1,0 +1,44 @@
+namespace FenneDex
+{
+    using System;
+    using System.ServiceModel;
+    using System.ServiceModel.Channels;
+
+    /// <summary>
+    /// The connection to the web services of the site (002_FenneDexWeb) that App.WebServConn holds:
+    /// the binding the services are hosted with, and their addresses under the site's address.
+    /// </summary>
+    public class WebServConn
+    {
+        private Uri oSiteUri;
+
+        /// <summary>
+        /// Any address on the site: App passes the address the application was loaded from, whose
+        /// path the services' root-relative paths replace.
+        /// </summary>
+        public WebServConn(Uri oSiteUri)
+        {
+            this.oSiteUri = oSiteUri;
+        }
+
+        /// <summary>
+        /// Binary message encoding over HTTP, as the services are hosted; messages may be large
+        /// (product images travel as bytes).
+        /// </summary>
+        public CustomBinding GetCustomBinding()
+        {
+            HttpTransportBindingElement oHttpTransport = new HttpTransportBindingElement();
+            oHttpTransport.MaxReceivedMessageSize = int.MaxValue;
+            oHttpTransport.MaxBufferSize = int.MaxValue;
+            return new CustomBinding(new BinaryMessageEncodingBindingElement(), oHttpTransport);
+        }
+
+        /// <summary>
+        /// The address of a service from its path on the site, e.g. "/ws/Manager_OrdersServ.svc".
+        /// </summary>
+        public EndpointAddress GetEndpointAddress(string sRelativePath)
+        {
+            return new EndpointAddress(new Uri(oSiteUri, sRelativePath));
+        }
+    }
+}
