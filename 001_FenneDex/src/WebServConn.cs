@@ -23,14 +23,19 @@ namespace FenneDex
 
         /// <summary>
         /// Binary message encoding over HTTP, as the services are hosted; messages may be large
-        /// (product images travel as bytes).
+        /// (product images travel as bytes). The proxies' ClientCredentials.UserName go with each
+        /// call as HTTP Basic, which the site's per-call sign-in reads.
         /// </summary>
         public CustomBinding GetCustomBinding()
         {
+            BinaryMessageEncodingBindingElement oBinaryEncoding = new BinaryMessageEncodingBindingElement();
+            oBinaryEncoding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
+            oBinaryEncoding.ReaderQuotas.MaxArrayLength = int.MaxValue;
             HttpTransportBindingElement oHttpTransport = new HttpTransportBindingElement();
             oHttpTransport.MaxReceivedMessageSize = int.MaxValue;
             oHttpTransport.MaxBufferSize = int.MaxValue;
-            return new CustomBinding(new BinaryMessageEncodingBindingElement(), oHttpTransport);
+            oHttpTransport.AuthenticationScheme = System.Net.AuthenticationSchemes.Basic;
+            return new CustomBinding(oBinaryEncoding, oHttpTransport);
         }
 
         /// <summary>

@@ -11,15 +11,18 @@ namespace FenneDex.Views
         public LoginPage()
         {
             InitializeComponent();
-
-            this.AuthenticationClientServRef = new FenneDex.AuthenticationClientServRef.AuthenticationServiceClient(App.WebServConn.GetCustomBinding(), App.WebServConn.GetEndpointAddress("/ws/AuthenticationServ.svc"));
-            this.AuthenticationClientServRef.LoginCompleted += new EventHandler<FenneDex.AuthenticationClientServRef.LoginCompletedEventArgs>(this.AuthenticationClientServRef_LoginCompleted);
         }
 
         private void buttonSignIn_Click(object sender, RoutedEventArgs e)
         {
             buttonSignIn.IsEnabled = false;
             textBlockNotice.Text = "";
+            // A client per try: the binding sends credentials with every call, and a client's
+            // credentials cannot change once it has called.
+            this.AuthenticationClientServRef = new FenneDex.AuthenticationClientServRef.AuthenticationServiceClient(App.WebServConn.GetCustomBinding(), App.WebServConn.GetEndpointAddress("/ws/AuthenticationServ.svc"));
+            this.AuthenticationClientServRef.LoginCompleted += new EventHandler<FenneDex.AuthenticationClientServRef.LoginCompletedEventArgs>(this.AuthenticationClientServRef_LoginCompleted);
+            this.AuthenticationClientServRef.ClientCredentials.UserName.UserName = textBoxUserName.Text.Trim();
+            this.AuthenticationClientServRef.ClientCredentials.UserName.Password = passwordBoxPassword.Password;
             this.AuthenticationClientServRef.LoginAsync(textBoxUserName.Text.Trim(), passwordBoxPassword.Password);
         }
 
