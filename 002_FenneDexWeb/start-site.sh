@@ -21,9 +21,13 @@ fastcgiport="${FENNEDEX_FASTCGI_PORT:-9000}"
 data="${FENNEDEX_SITE_DATA:-/tmp/fennedex-site}"
 login="/username:sa /password:FenneDex1"
 
+# Each is waited for (10 s at most), so that its port is free when this returns.
 stop() {
   for name in nginx fastcgi sqlserver; do
-    [ -f "$data/$name.pid" ] && kill "$(cat "$data/$name.pid")" 2>/dev/null
+    [ -f "$data/$name.pid" ] || continue
+    pid="$(cat "$data/$name.pid")"
+    kill "$pid" 2>/dev/null
+    for i in $(seq 1 100); do kill -0 "$pid" 2>/dev/null && sleep 0.1 || break; done
     rm -f "$data/$name.pid"
   done
 }
