@@ -130,17 +130,26 @@ namespace FenneDex.Tests.Client
             {
                 OrderDate = new DateTime(2024, 5, 6, 10, 30, 0), CustomerID = iCustomerId, UserID = 1, PaymentMethodID = 2, ShipMethodID = 1,
                 WorkOrderValidDate = new DateTime(2024, 6, 6), ShippingTotal = 7.5m, HandlingTotal = 1.25m, TaxTotal = 3.1m, OrderTotal = 61.85m,
-                BillingCity = "Springfield", Notes = "Leave at the back door"
+                BillingCity = "Springfield", Notes = "Leave at the back door", CustomerNameCompany = "Pell & Daughters"
             };
             oOrders.InsertNewCalriRixOrdersRowAsync(oOrder);
             int iOrderId = oInsert.Wait().Result.ICalriRixOrdersIdentity;
             Assert.NotEqual(0, iOrderId);
+            oOrders.InsertNewCalriRixOrdersRowAsync(new FenneDex.Manager_OrdersClientServRef.CalriRixOrder { OrderDate = oOrder.OrderDate, CustomerID = iCustomerId, UserID = 1, CustomerNameCompany = "Quist Bakery" });
+            int iOtherOrderId = oInsert.Wait().Result.ICalriRixOrdersIdentity;
 
             // the page reloads its list after the dialog's save
             oOrders.GetCalriRixOrdersListAsync("", 0, 99);
             Manager_Orders_CalriRixOrdersReturnList oListed = oList.Wait().Result;
             Assert.Equal(0, oListed.IErrorCode);
             Assert.Equal(61.85m, oListed.CalriRixOrdersList.Single(o => o.OrderID == iOrderId).OrderTotal);
+            Assert.Contains(oListed.CalriRixOrdersList, o => o.OrderID == iOtherOrderId);
+
+            // Search lists only the orders whose customer, phone number or order number holds the text
+            oOrders.GetCalriRixOrdersListAsync("Pell", 0, 99);
+            Assert.Equal(new[] { iOrderId }, oList.Wait().Result.CalriRixOrdersList.Select(o => o.OrderID));
+            oOrders.GetCalriRixOrdersListAsync("zz-no-such-thing", 0, 99);
+            Assert.Empty(oList.Wait().Result.CalriRixOrdersList);
 
             // the dialog's Edit loads the row, with its customer and sales rep
             oOrders.GetCalriRixOrdersRowAsync(iOrderId, "");
@@ -165,6 +174,8 @@ namespace FenneDex.Tests.Client
 
             // Delete, then the list reloads without it
             oOrders.DeleteRowAsync(iOrderId);
+            Assert.Equal(0, oDelete.Wait().Result.IErrorCode);
+            oOrders.DeleteRowAsync(iOtherOrderId);
             Assert.Equal(0, oDelete.Wait().Result.IErrorCode);
             oOrders.GetCalriRixOrdersListAsync("", 0, 99);
             Assert.DoesNotContain(oList.Wait().Result.CalriRixOrdersList, o => o.OrderID == iOrderId);

@@ -44,6 +44,11 @@ namespace FenneDex.Web.ws
 
                 var predicate = PredicateBuilder.True<CalriRixOrder>();
 
+                if (sSearchFor.Length > 0)
+                    predicate = predicate.And(s => s.OrderNumber == sSearchFor ||
+                            s.PhoneNumber.Contains(sSearchFor) ||
+                            s.CustomerNameCompany.Contains(sSearchFor));
+
                 var CalriRixOrdersList = from p in oDB.CalriRixOrders.Where(predicate) select p;
 
                 int iCt = 0;
