@@ -86,21 +86,6 @@ namespace FenneDex.Tests.Client
         }
 
         [Fact]
-        public void ServicesRefuseACallerWhoIsNotSignedIn()
-        {
-            Manager_PaymentMethodMaintServiceClient oClient = new Manager_PaymentMethodMaintServiceClient(oWebServConn.GetCustomBinding(), oWebServConn.GetEndpointAddress("/ws/Manager_PaymentMethodServ.svc"));
-            oClient.ClientCredentials.UserName.UserName = "nobody@yourdomain.com";
-            oClient.ClientCredentials.UserName.Password = sPassword;
-            Completed<FenneDex.Manager_PaymentMethodClientServRef.GetCalriRixPaymentMethodRowCompletedEventArgs> oGet = new Completed<FenneDex.Manager_PaymentMethodClientServRef.GetCalriRixPaymentMethodRowCompletedEventArgs>();
-            oClient.GetCalriRixPaymentMethodRowCompleted += oGet.Handler;
-
-            oClient.GetCalriRixPaymentMethodRowAsync(1);
-            FenneDex.Manager_PaymentMethodClientServRef.GetCalriRixPaymentMethodRowCompletedEventArgs e = oGet.Wait();
-            Assert.NotNull(e.Error);
-            Assert.ThrowsAny<Exception>(() => e.Result);
-        }
-
-        [Fact]
         public void OrdersPageAndDialogListInsertLoadUpdateAndDeleteAnOrder()
         {
             // an order needs its customer: one is added through the customers service

@@ -2,14 +2,16 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.IO;
+using System.Threading;
+using System.Windows.Forms;
 using Package.LanneVik;
 using Xunit;
 
 namespace FenneDex.Tests.Package
 {
     /// <summary>
-    /// One test for each job of the package, against the SQL Server stand-in. The dialogs fill a
-    /// PackageExecutor and run it; here the executor is filled as they fill it.
+    /// One test for each job of the package, against the SQL Server stand-in. The dialogs are
+    /// driven once as a user drives them; the other jobs fill a PackageExecutor as they fill it.
     /// </summary>
     [Collection("Package")]
     public class PackageJobsTests
@@ -26,6 +28,73 @@ namespace FenneDex.Tests.Package
 
             Assert.True(PackageServer.DatabaseExists(database));
             Assert.Equal(PackageResourceManager.GetSQLBatches().Count, executed.Count);
+        }
+
+        /// <summary>
+        /// Without arguments, as Main runs it: FormSelectDatabase, its Advanced options and the
+        /// progress dialog, on the tests' display. A timer on the dialogs' thread fills each form
+        /// once it is open and clicks its buttons; any other window (the message box) is noted
+        /// and closed.
+        /// </summary>
+        [Fact]
+        public void DialogsInstallIntoTheNewDatabaseChosenWithItsAdvancedOptions()
+        {
+            string database = PackageServer.NewDatabaseName();
+            List<string> messages = new List<string>();
+            HashSet<Form> seen = new HashSet<Form>();
+            int result = -1;
+            Thread user = new Thread(() =>
+            {
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+                timer.Tick += (sender, e) =>
+                {
+                    Form form = Application.OpenForms.Count > 0 ? Application.OpenForms[Application.OpenForms.Count - 1] : null;
+                    if (form == null || !form.Visible || !seen.Add(form))
+                        return;
+                    Func<string, Control> control = name => form.Controls.Find(name, true)[0];
+                    if (form is FormSelectDatabase && messages.Count == 0)
+                    {
+                        control("textBoxServer").Text = PackageServer.Server;
+                        ((RadioButton)control("radioButtonSqlServerAuthentication")).Checked = true;
+                        control("textBoxUserName").Text = PackageServer.User;
+                        control("textBoxPassword").Text = PackageServer.Password;
+                        control("comboBoxDatabase").Text = database;
+                        ((RadioButton)control("radioButtonCreate")).Checked = true;
+                        // after this tick: Advanced opens its own modal dialog, then OK
+                        form.BeginInvoke((MethodInvoker)(() => { ((Button)control("buttonAdvanced")).PerformClick(); ((Button)control("buttonOK")).PerformClick(); }));
+                    }
+                    else if (form is FormDatabaseProperties)
+                    {
+                        control("comboBoxRecoveryMode").Text = "Simple";
+                        form.BeginInvoke((MethodInvoker)((Button)control("buttonOK")).PerformClick);
+                    }
+                    else if (!(form is ProgressDialog))
+                    {
+                        messages.Add(form.Text);
+                        form.Close();
+                    }
+                };
+                timer.Start();
+                result = new PackageApplication().DoWork(new string[0]);
+                timer.Dispose();
+            });
+            user.IsBackground = true;
+            user.SetApartmentState(ApartmentState.STA);
+            try
+            {
+                user.Start();
+                Assert.True(user.Join(TimeSpan.FromMinutes(2)), "The dialogs did not end; windows closed: " + string.Join(", ", messages));
+            }
+            finally
+            {
+                // the dialogs set it for the whole AppDomain; the other package tests want the console
+                PackageUtils.ConsoleMode = true;
+            }
+
+            Assert.Equal(new[] { PackageUtils.GetPackageName() }, messages);
+            Assert.Equal((int)PackageTypes.PACKAGEDIALOGRESULTS.OK, result);
+            Assert.Equal("manager@yourdomain.com", PackageServer.Scalar(database, "SELECT Username FROM CalriRixUsers"));
+            Assert.Equal("SIMPLE", PackageServer.Scalar("master", "SELECT recovery_model_desc FROM sys.databases WHERE name = @p", database));
         }
 
         [Fact]

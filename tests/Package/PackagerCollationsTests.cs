@@ -2,7 +2,7 @@ using System;
 using RedGate.SQLPackager.UI;
 using Xunit;
 
-namespace FenneDex.Tests
+namespace FenneDex.Tests.Package
 {
     public class PackagerCollationsTests
     {
