@@ -47,16 +47,16 @@ namespace FenneDex.Stubs.SqlServer
                     "dbid smallint, database_id int, crdate datetime, create_date datetime, filename nvarchar(260), " +
                     "cmptlevel tinyint, compatibility_level tinyint, collation_name nvarchar(128), " +
                     "recovery_model_desc nvarchar(60), options nvarchar(4000))");
-                Run(sys, "CREATE TABLE IF NOT EXISTS collations (name nvarchar(128) NOT NULL PRIMARY KEY COLLATE NOCASE, description nvarchar(1000))");
+                Run(sys, "CREATE TABLE IF NOT EXISTS collations (name nvarchar(128) NOT NULL PRIMARY KEY COLLATE NOCASE)");
                 if (Convert.ToInt32(Scalar(sys, "SELECT COUNT(*) FROM collations")) == 0)
                 {
                     using (SqliteTransaction transaction = sys.BeginTransaction())
                     {
                         foreach (string language in Languages)
                             foreach (string ending in Endings)
-                                AddCollation(sys, language + "_" + ending, language.Replace('_', '-'), ending);
+                                AddCollation(sys, language + "_" + ending);
                         foreach (string ending in new[] { "CI_AI", "CI_AS", "CS_AS" })
-                            AddCollation(sys, "SQL_Latin1_General_CP1_" + ending, "Latin1-General, code page 1252, SQL Server sort order", ending);
+                            AddCollation(sys, "SQL_Latin1_General_CP1_" + ending);
                         transaction.Commit();
                     }
                 }
@@ -66,13 +66,9 @@ namespace FenneDex.Stubs.SqlServer
                     Create(name, ServerCollation, null, "");
         }
 
-        private static void AddCollation(SqliteConnection sys, string name, string language, string ending)
+        private static void AddCollation(SqliteConnection sys, string name)
         {
-            string description = ending.StartsWith("BIN")
-                ? language + ", binary sort"
-                : language + (ending.StartsWith("CI") ? ", case-insensitive" : ", case-sensitive")
-                  + (ending.EndsWith("AI") ? ", accent-insensitive" : ", accent-sensitive") + ", kanatype-insensitive, width-insensitive";
-            Run(sys, "INSERT INTO collations (name, description) VALUES (@name, @description)", "@name", name, "@description", description);
+            Run(sys, "INSERT INTO collations (name) VALUES (@name)", "@name", name);
         }
 
         public static bool IsCaseInsensitive(string collation)

@@ -1,5 +1,5 @@
 // Part of the SQL Server stand-in (see Program.cs): runs the statements of one session against
-// SQLite (its current database), and keeps its state: database, transaction, @@ROWCOUNT, NOCOUNT.
+// SQLite (its current database), and keeps its state: database, transaction, @@ROWCOUNT.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -59,9 +59,6 @@ namespace FenneDex.Stubs.SqlServer
 
     internal class Engine : IDisposable
     {
-        public const string ProductVersion = "10.0.1600.22";
-        public static readonly string Version = "Microsoft SQL Server 2008 (RTM) - " + ProductVersion +
-            " (FenneDex stand-in over SQLite " + SqliteConnection.SQLiteVersion + ")";
         private static int s_FunctionsVersion;
         private static long s_LastTransaction;
 
@@ -72,7 +69,6 @@ namespace FenneDex.Stubs.SqlServer
         private readonly DatabaseInfo m_LoginDatabase;
         private SqliteConnection m_Connection;
         private int m_TranCount;
-        private bool m_NoCount;
         private Dictionary<string, Function> m_Functions;
         private int m_FunctionsVersion = -1;
 
@@ -88,12 +84,11 @@ namespace FenneDex.Stubs.SqlServer
             m_Connection.Dispose();
         }
 
-        /// <summary>The client reset its pooled connection: back to the login's database, no transaction, default options.</summary>
+        /// <summary>The client reset its pooled connection: back to the login's database, no transaction.</summary>
         public void Reset()
         {
             if (m_TranCount > 0) Rollback();
             if (Database != m_LoginDatabase) Use(m_LoginDatabase.Name);
-            m_NoCount = false;
             RowCount = 0;
         }
 
@@ -118,7 +113,6 @@ namespace FenneDex.Stubs.SqlServer
                     throw;
                 }
                 if (result.Count >= 0) RowCount = result.Count;
-                if (m_NoCount && result.Columns == null) result.Count = -1;
                 emit(result);
             }
         }
@@ -129,15 +123,9 @@ namespace FenneDex.Stubs.SqlServer
             string second = s.Count > 1 ? s[1].Text.ToUpperInvariant() : "";
             if (first.Is("SELECT")) return Select(s, parameters);
             if (first.Is("INSERT") || first.Is("UPDATE") || first.Is("DELETE")) return Modify(s, parameters);
-            if (first.Is("SET"))
-            {
-                if (second == "NOCOUNT") m_NoCount = s[2].Is("ON");
-                return new Result();
-            }
+            // SET IDENTITY_INSERT: SQLite takes the values given for an INTEGER PRIMARY KEY as they are.
+            if (first.Is("SET") && second == "IDENTITY_INSERT") return new Result();
             if (first.Is("USE") && s.Count == 2) return Use(s[1].Text);
-            if (first.Is("BEGIN") && (second == "TRAN" || second == "TRANSACTION")) return Begin();
-            if (first.Is("COMMIT")) return Commit();
-            if (first.Is("ROLLBACK")) return Rollback();
             if (first.Is("CREATE") && second == "DATABASE") return CreateDatabase(s);
             if (first.Is("CREATE") && second == "TABLE") return CreateTable(s);
             if (first.Is("CREATE") && second == "FUNCTION") return CreateFunction(s);
@@ -161,8 +149,8 @@ namespace FenneDex.Stubs.SqlServer
                     List<SqlType> declared = new List<SqlType>();
                     for (int i = 0; i < reader.FieldCount; i++)
                     {
-                        bool hasName = types == null || i >= named.Count || named[i];
-                        result.Columns.Add(new Column { Name = hasName ? reader.GetName(i) : "", Type = types != null && i < types.Count ? types[i] : null });
+                        bool hasName = i >= named.Count || named[i];
+                        result.Columns.Add(new Column { Name = hasName ? reader.GetName(i) : "", Type = i < types.Count ? types[i] : null });
                         declared.Add(Declared(reader.GetDataTypeName(i)));
                     }
                     while (reader.Read())
@@ -215,10 +203,6 @@ namespace FenneDex.Stubs.SqlServer
         private Result Modify(List<Token> s, IDictionary<string, object> parameters)
         {
             List<Token> t = new List<Token>(s);
-            if (t[0].Is("DELETE") && !t[1].Is("FROM"))
-                t.Insert(1, new Token(TokenKind.Word, "FROM", t[0].Line));
-            if (t[0].Is("INSERT") && !t[1].Is("INTO"))
-                t.Insert(1, new Token(TokenKind.Word, "INTO", t[0].Line));
             if (t[0].Is("INSERT") || t[0].Is("UPDATE"))
             {
                 int i = t[0].Is("INSERT") ? 2 : 1;
@@ -287,7 +271,7 @@ namespace FenneDex.Stubs.SqlServer
         private static string TableName(List<Token> t, ref int i)
         {
             string name = t[i].Text;
-            while (i + 2 < t.Count && (t[i + 1].IsSymbol(".") || t[i + 1].IsSymbol("..")) && t[i + 2].IsName)
+            while (i + 2 < t.Count && t[i + 1].IsSymbol(".") && t[i + 2].IsName)
             {
                 name = t[i + 2].Text;
                 i += 2;
@@ -372,19 +356,13 @@ namespace FenneDex.Stubs.SqlServer
             return new Result();
         }
 
-        /// <summary>ALTER DATABASE name SET RECOVERY ... | SET COMPATIBILITY_LEVEL = n | SET other options | COLLATE c.</summary>
+        /// <summary>ALTER DATABASE name SET RECOVERY ... | SET COMPATIBILITY_LEVEL = n.</summary>
         private Result AlterDatabase(List<Token> s)
         {
             string name = s[2].Text;
             if (s.Count < 5 || Catalog.Find(name) == null)
                 throw new SqlError(5011, 14, "User does not have permission to alter database '" + name + "', the database does not exist, or the database is not in a state that allows access checks.", s[0].Line);
-            if (s[3].Is("COLLATE"))
-            {
-                if (!Catalog.HasCollation(s[4].Text))
-                    throw new SqlError(448, 16, "Invalid collation '" + s[4].Text + "'.", s[4].Line);
-                Catalog.Alter(name, "collation_name = @value", s[4].Text);
-            }
-            else if (s[3].Is("SET") && s[4].Is("RECOVERY") && s.Count > 5)
+            if (s[3].Is("SET") && s[4].Is("RECOVERY") && s.Count > 5)
             {
                 string mode = s[5].Text.ToUpperInvariant();
                 if (mode != "FULL" && mode != "SIMPLE" && mode != "BULK_LOGGED")
@@ -398,8 +376,6 @@ namespace FenneDex.Stubs.SqlServer
                     throw new SqlError(15048, 16, "Valid values of the database compatibility level are 80, 90, or 100.", s[6].Line);
                 Catalog.Alter(name, "cmptlevel = @value, compatibility_level = @value", level);
             }
-            else if (s[3].Is("SET"))
-                Catalog.Alter(name, "options = options || ' ' || @value", Token.Join(s.GetRange(3, s.Count - 3)));
             else
                 throw new SqlError(102, 15, "Incorrect syntax near '" + s[3] + "': the SQL Server stand-in does not run this statement.", s[3].Line);
             return new Result();
@@ -407,7 +383,7 @@ namespace FenneDex.Stubs.SqlServer
 
         /// <summary>
         /// CREATE TABLE with SQL Server's types (kept as the columns' declared types), IDENTITY (SQLite's
-        /// INTEGER PRIMARY KEY AUTOINCREMENT), defaults, computed columns, NULL/NOT NULL and constraints.
+        /// INTEGER PRIMARY KEY AUTOINCREMENT), defaults, computed columns, NULL/NOT NULL and PRIMARY KEY.
         /// Text columns compare as the database's collation does.
         /// </summary>
         private Result CreateTable(List<Token> s)
@@ -417,37 +393,14 @@ namespace FenneDex.Stubs.SqlServer
             if (i >= s.Count || !s[i].IsSymbol("("))
                 throw new SqlError(102, 15, "Incorrect syntax near '" + table + "'.", s[0].Line);
             Translator translator = new Translator(this, new Dictionary<string, object>());
-            List<string> definitions = new List<string>(), constraints = new List<string>();
+            List<string> definitions = new List<string>();
             string identity = null, primaryKey = null;
-            long seed = 1;
-            foreach (List<Token> element in Token.SplitCommas(s, i + 1, Token.Close(s, i)))
+            foreach (List<Token> e in Token.SplitCommas(s, i + 1, Token.Close(s, i)))
             {
-                List<Token> e = element;
-                if (e[0].Is("CONSTRAINT")) e = e.GetRange(2, e.Count - 2);
-                if (e[0].Is("PRIMARY"))
-                {
-                    primaryKey = Names(e, e.FindIndex(x => x.IsSymbol("(")));
-                    continue;
-                }
-                if (e[0].Is("UNIQUE") || e[0].Is("FOREIGN") || e[0].Is("CHECK"))
-                {
-                    int open = e.FindIndex(x => x.IsSymbol("("));
-                    if (e[0].Is("CHECK"))
-                        constraints.Add("CHECK (" + translator.Translate(e, open + 1, Token.Close(e, open)) + ")");
-                    else if (e[0].Is("UNIQUE"))
-                        constraints.Add("UNIQUE (" + Names(e, open) + ")");
-                    else
-                    {
-                        int k = e.FindIndex(x => x.Is("REFERENCES")) + 1;
-                        string target = TableName(e, ref k);
-                        constraints.Add("FOREIGN KEY (" + Names(e, open) + ") REFERENCES \"" + target + "\" (" + Names(e, k) + ")");
-                    }
-                    continue;
-                }
                 string column = "\"" + e[0].Text + "\"";
                 if (e[1].Is("AS"))
                 {
-                    int close = e[2].IsSymbol("(") ? Token.Close(e, 2) : e.Count - 1;
+                    int close = Token.Close(e, 2);
                     SqlType computed = translator.ExpressionType(e.GetRange(2, close - 1));
                     definitions.Add(column + " " + computed + " GENERATED ALWAYS AS (" + translator.Translate(e, 2, close + 1) + ") VIRTUAL");
                     continue;
@@ -462,17 +415,11 @@ namespace FenneDex.Stubs.SqlServer
                     else if (e[j].Is("IDENTITY"))
                     {
                         isIdentity = true;
-                        if (j + 1 < e.Count && e[j + 1].IsSymbol("("))
-                        {
-                            seed = long.Parse(e[j + 2].Text, CultureInfo.InvariantCulture);
-                            j = Token.Close(e, j + 1);
-                        }
+                        j = Token.Close(e, j + 1);
                     }
                     else if (e[j].Is("DEFAULT"))
                     {
-                        int end = e[j + 1].IsSymbol("(") ? Token.Close(e, j + 1)
-                            : e[j + 1].Kind == TokenKind.Word && j + 2 < e.Count && e[j + 2].IsSymbol("(") ? Token.Close(e, j + 2)
-                            : e[j + 1].IsSymbol("-") ? j + 2 : j + 1;
+                        int end = e[j + 1].Kind == TokenKind.Word && j + 2 < e.Count && e[j + 2].IsSymbol("(") ? Token.Close(e, j + 2) : j + 1;
                         List<Token> value = e.GetRange(j + 1, end - j);
                         if (type.IsDate)
                         {
@@ -482,23 +429,7 @@ namespace FenneDex.Stubs.SqlServer
                         attributes += " DEFAULT (" + translator.Translate(value) + ")";
                         j = end;
                     }
-                    else if (e[j].Is("CONSTRAINT")) j++;
                     else if (e[j].Is("PRIMARY")) { primaryKey = column; j++; }
-                    else if (e[j].Is("UNIQUE")) attributes += " UNIQUE";
-                    else if (e[j].Is("COLLATE")) collate = " COLLATE " + (Catalog.IsCaseInsensitive(e[++j].Text) ? "NOCASE" : "BINARY");
-                    else if (e[j].Is("CHECK"))
-                    {
-                        int close = Token.Close(e, j + 1);
-                        attributes += " CHECK (" + translator.Translate(e, j + 2, close) + ")";
-                        j = close;
-                    }
-                    else if (e[j].Is("REFERENCES"))
-                    {
-                        int k = j + 1;
-                        string target = TableName(e, ref k);
-                        attributes += " REFERENCES \"" + target + "\"" + (k < e.Count && e[k].IsSymbol("(") ? " (" + Names(e, k) + ")" : "");
-                        j = k < e.Count && e[k].IsSymbol("(") ? Token.Close(e, k) : k - 1;
-                    }
                 }
                 if (isIdentity)
                 {
@@ -509,27 +440,15 @@ namespace FenneDex.Stubs.SqlServer
                     definitions.Add(column + " " + type + collate + attributes);
             }
             if (primaryKey != null && primaryKey != identity)
-                constraints.Add((identity != null ? "UNIQUE (" : "PRIMARY KEY (") + primaryKey + ")");
-            definitions.AddRange(constraints);
+                definitions.Add("PRIMARY KEY (" + primaryKey + ")");
             using (SqliteCommand command = Command(m_Connection, "CREATE TABLE \"" + table + "\" (" + string.Join(", ", definitions) + ")", null))
                 command.ExecuteNonQuery();
-            if (identity != null && seed != 1)
-                Catalog.Run(m_Connection, "INSERT INTO sqlite_sequence (name, seq) VALUES (@name, @seq)", "@name", table, "@seq", seed - 1);
             return new Result();
-        }
-
-        /// <summary>The quoted column names in the parentheses at e[open], without ASC/DESC.</summary>
-        private static string Names(List<Token> e, int open)
-        {
-            List<string> names = new List<string>();
-            foreach (List<Token> part in Token.SplitCommas(e, open + 1, Token.Close(e, open)))
-                names.Add("\"" + part[0].Text + "\"");
-            return string.Join(", ", names);
         }
 
         /// <summary>
         /// CREATE FUNCTION [dbo].name(@p type, ...) RETURNS type AS BEGIN ... END, for scalar functions
-        /// whose body is DECLARE, SET / SELECT @v = and RETURN: kept as one expression over the parameters.
+        /// whose body is DECLARE, SET @v = and RETURN: kept as one expression over the parameters.
         /// </summary>
         private Result CreateFunction(List<Token> s)
         {
@@ -543,7 +462,6 @@ namespace FenneDex.Stubs.SqlServer
             {
                 parameters.Add(p[0].Text);
                 int k = 1;
-                if (p[k].Is("AS")) k++;
                 declarations.Add(p[0].Text + " " + SqlType.Parse(p, ref k));
             }
             i = close + 1;
@@ -563,7 +481,7 @@ namespace FenneDex.Stubs.SqlServer
                 int eq = statement.FindIndex(x => x.IsSymbol("="));
                 if (first.Is("DECLARE"))
                     variables[statement[1].Text] = eq > 0 ? Substitute(statement.GetRange(eq + 1, statement.Count - eq - 1), variables) : Token.Lex("NULL");
-                else if ((first.Is("SET") || first.Is("SELECT")) && eq == 2 && statement[1].Kind == TokenKind.Variable)
+                else if (first.Is("SET") && eq == 2 && statement[1].Kind == TokenKind.Variable)
                     variables[statement[1].Text] = Substitute(statement.GetRange(3, statement.Count - 3), variables);
                 else if (first.Is("RETURN"))
                     body = Substitute(statement.GetRange(1, statement.Count - 1), variables);

@@ -130,7 +130,7 @@ namespace FenneDex.Stubs.SqlServer
                     continue;
                 }
                 string two = i + 1 < sql.Length ? sql.Substring(i, 2) : "";
-                if (two == "<=" || two == ">=" || two == "<>" || two == "!=" || two == "::" || two == "..")
+                if (two == "<=" || two == ">=" || two == "<>" || two == "!=")
                 {
                     tokens.Add(new Token(TokenKind.Symbol, two, line));
                     i += 2;
@@ -174,7 +174,7 @@ namespace FenneDex.Stubs.SqlServer
             for (int i = 0; i < tokens.Count; i++)
             {
                 Token t = tokens[i];
-                if (current.Count >= 2 && current[0].Is("CREATE") && (current[1].Is("FUNCTION") || current[1].Is("PROCEDURE")))
+                if (current.Count >= 2 && current[0].Is("CREATE") && current[1].Is("FUNCTION"))
                 {
                     current.Add(t);
                     continue;
@@ -192,11 +192,8 @@ namespace FenneDex.Stubs.SqlServer
                 if (depth == 0 && current.Count > 0 && t.Kind == TokenKind.Word && Array.IndexOf(Starters, t.Text.ToUpperInvariant()) >= 0)
                 {
                     Token first = current[0];
-                    Token previous = current[current.Count - 1];
                     split = true;
                     if (t.Is("SET") && (first.Is("UPDATE") || first.Is("ALTER")) && !seenSet)
-                        split = false;
-                    else if (t.Is("SELECT") && (previous.Is("UNION") || previous.Is("ALL") || previous.Is("EXCEPT") || previous.Is("INTERSECT")))
                         split = false;
                     else if (t.Is("SELECT") && first.Is("INSERT") && !seenValues)
                         split = false;
