@@ -5,7 +5,7 @@
 # stopped by their process ids when this script ends, whatever the tests' outcome.
 set -eo pipefail
 cd "$(dirname "$0")"
-# The tests of Windows Forms pieces (the installer's notes dialog) need a display.
+# The tests of Windows Forms pieces (the installer's notes, the package's dialogs) need a display.
 [ -n "${DISPLAY:-}" ] || exec xvfb-run -a "$0" "$@"
 dotnet build FenneDex.slnx -nologo -v q
 if ! curl -s -o /dev/null "${FENNEDEX_SITE_URL:-http://127.0.0.1:8080/}"; then
