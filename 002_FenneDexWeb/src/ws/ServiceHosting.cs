@@ -129,12 +129,13 @@ namespace FenneDex.Web.ws
             }
         }
 
-        // The service class that the .svc names demands a signed-in caller on its operations: the
-        // compiler keeps [PrincipalPermission] as declarative security (HasSecurity), not as an attribute.
+        // The service class that the .svc names (in this, the site's assembly) demands a signed-in caller
+        // on its operations: the compiler keeps [PrincipalPermission] as declarative security (HasSecurity),
+        // not as an attribute. Not BuildManager.GetType: Mono's fails when several threads look up at once.
         private static bool DemandsSignIn(string sSvcFile)
         {
             string sService = Regex.Match(File.ReadAllText(sSvcFile), "Service=\"([^\"]+)\"").Groups[1].Value;
-            return BuildManager.GetType(sService, true).GetMethods().Any(m => (m.Attributes & MethodAttributes.HasSecurity) != 0);
+            return typeof(ServiceSignInModule).Assembly.GetType(sService, true).GetMethods().Any(m => (m.Attributes & MethodAttributes.HasSecurity) != 0);
         }
     }
 }
