@@ -1,5 +1,5 @@
 // Part of the SQL Server stand-in (see Program.cs): the server's catalog, kept in sys.db in the data
-// folder (the databases with their options, the collations), and the SQLite file of each database.
+// folder (the databases with their options and collations), and the SQLite file of each database.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -26,17 +26,6 @@ namespace FenneDex.Stubs.SqlServer
         public static string Folder;
         private static readonly object Sync = new object();
 
-        private static readonly string[] Languages =
-        {
-            "Albanian", "Arabic", "Chinese_PRC", "Chinese_Taiwan_Stroke", "Croatian", "Cyrillic_General", "Czech",
-            "Danish_Norwegian", "Estonian", "Finnish_Swedish", "French", "German_PhoneBook", "Greek", "Hebrew",
-            "Hungarian", "Icelandic", "Japanese", "Korean_Wansung", "Latin1_General", "Latvian", "Lithuanian",
-            "Modern_Spanish", "Polish", "Romanian", "Slovak", "Slovenian", "Thai", "Traditional_Spanish", "Turkish",
-            "Ukrainian", "Vietnamese"
-        };
-
-        private static readonly string[] Endings = { "BIN", "BIN2", "CI_AI", "CI_AS", "CS_AI", "CS_AS" };
-
         public static void Open(string folder)
         {
             Folder = folder;
@@ -47,28 +36,10 @@ namespace FenneDex.Stubs.SqlServer
                     "dbid smallint, database_id int, crdate datetime, create_date datetime, filename nvarchar(260), " +
                     "cmptlevel tinyint, compatibility_level tinyint, collation_name nvarchar(128), " +
                     "recovery_model_desc nvarchar(60), options nvarchar(4000))");
-                Run(sys, "CREATE TABLE IF NOT EXISTS collations (name nvarchar(128) NOT NULL PRIMARY KEY COLLATE NOCASE)");
-                if (Convert.ToInt32(Scalar(sys, "SELECT COUNT(*) FROM collations")) == 0)
-                {
-                    using (SqliteTransaction transaction = sys.BeginTransaction())
-                    {
-                        foreach (string language in Languages)
-                            foreach (string ending in Endings)
-                                AddCollation(sys, language + "_" + ending);
-                        foreach (string ending in new[] { "CI_AI", "CI_AS", "CS_AS" })
-                            AddCollation(sys, "SQL_Latin1_General_CP1_" + ending);
-                        transaction.Commit();
-                    }
-                }
             }
             foreach (string name in new[] { "master", "tempdb", "model", "msdb" })
                 if (Find(name) == null)
                     Create(name, ServerCollation, null, "");
-        }
-
-        private static void AddCollation(SqliteConnection sys, string name)
-        {
-            Run(sys, "INSERT INTO collations (name) VALUES (@name)", "@name", name);
         }
 
         public static bool IsCaseInsensitive(string collation)
@@ -105,12 +76,6 @@ namespace FenneDex.Stubs.SqlServer
                     return new DatabaseInfo { Name = reader.GetString(0), Id = Convert.ToInt32(reader.GetValue(1)), Collation = reader.GetString(2) };
                 }
             }
-        }
-
-        public static bool HasCollation(string name)
-        {
-            using (SqliteConnection sys = Connect("sys.db"))
-                return Scalar(sys, "SELECT name FROM collations WHERE name = @name", "@name", name) != null;
         }
 
         public static void Create(string name, string collation, string filename, string options)

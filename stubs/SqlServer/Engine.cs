@@ -344,8 +344,6 @@ namespace FenneDex.Stubs.SqlServer
                 if (s[i].Is("COLLATE") && i + 1 < s.Count)
                 {
                     collation = s[++i].Text;
-                    if (!Catalog.HasCollation(collation))
-                        throw new SqlError(448, 16, "Invalid collation '" + collation + "'.", s[i].Line);
                     continue;
                 }
                 if (s[i].Is("FILENAME") && filename == null && i + 2 < s.Count)

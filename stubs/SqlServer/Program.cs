@@ -3,7 +3,7 @@
 // A small server that speaks SQL Server's wire protocol (TDS 7.3, as SQL Server 2008 answers it)
 // on 127.0.0.1 and keeps its databases in SQLite files (Mono.Data.Sqlite over libsqlite3): one
 // file per database under the data folder, and sys.db for the server's own catalog (the list of
-// databases with their options, and the collations). It translates the T-SQL that the web site
+// databases with their options and collations). It translates the T-SQL that the web site
 // (LINQ to SQL) and the package installer send into SQLite; it is not a general SQL Server.
 //
 //   mono SqlServer.exe [--port 1433] [--data folder] [--user sa] [--password FenneDex1] [--verbose]

@@ -39,7 +39,7 @@ namespace FenneDex.Tests.Package
         [Fact]
         public void DialogsInstallIntoTheNewDatabaseChosenWithItsAdvancedOptions()
         {
-            string database = PackageServer.NewDatabaseName();
+            string database = PackageServer.NewDatabaseName(), collation = "Latin1_General_100_CI_AS_KS_WS";
             List<string> messages = new List<string>();
             HashSet<Form> seen = new HashSet<Form>();
             int result = -1;
@@ -66,6 +66,8 @@ namespace FenneDex.Tests.Package
                     else if (form is FormDatabaseProperties)
                     {
                         control("comboBoxRecoveryMode").Text = "Simple";
+                        control("cmbCompatibitity").Text = "SQL Server 2008";
+                        ((ComboBox)control("comboBoxCollation")).SelectedItem = collation;
                         form.BeginInvoke((MethodInvoker)((Button)control("buttonOK")).PerformClick);
                     }
                     else if (!(form is ProgressDialog))
@@ -95,6 +97,7 @@ namespace FenneDex.Tests.Package
             Assert.Equal((int)PackageTypes.PACKAGEDIALOGRESULTS.OK, result);
             Assert.Equal("manager@yourdomain.com", PackageServer.Scalar(database, "SELECT Username FROM CalriRixUsers"));
             Assert.Equal("SIMPLE", PackageServer.Scalar("master", "SELECT recovery_model_desc FROM sys.databases WHERE name = @p", database));
+            Assert.Equal(collation, PackageServer.Scalar("master", "SELECT collation_name FROM sys.databases WHERE name = @p", database));
         }
 
         [Fact]
