@@ -67,7 +67,7 @@ namespace FenneDex.Web
                     //process images
                     string directoryPath = System.Web.HttpContext.Current.Server.MapPath("~/ProductImages/");
                     directoryPath += prd.ProductID.ToString();
-                    string[] ImgFilePath = Directory.GetFiles(directoryPath);
+                    string[] ImgFilePath = Directory.Exists(directoryPath) ? Directory.GetFiles(directoryPath) : new string[0];
                     foreach (string fileName in ImgFilePath)
                     {
                         FileInfo fInfo = new FileInfo(fileName);

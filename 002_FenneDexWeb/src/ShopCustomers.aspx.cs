@@ -52,7 +52,7 @@ namespace FenneDex.Web
             }
 
             ServersDataClassesDataContext oContext = new ServersDataClassesDataContext();
-            var q = from u in oContext.CalriRixCustomers where u.EmailAddress == TextBoxEMail.Text select u;
+            var q = from u in oContext.CalriRixCustomers where u.EmailAddress == TextBoxEMail.Text.ToLower().Trim() select u;
             if (q.Count() > 0)
             {
                 LabelRegistrationResponse.Text = "Your email is on file, please login.";

@@ -25,7 +25,7 @@ namespace FenneDex.Web
 
         private void LoadCustomerRow()
         {
-            if (Session["UserId"] == null)
+            if (Session["UserId"] == null || Session["UserId"].ToString().Length == 0)
             {
                 Response.Redirect("~/Default.aspx");
             }
@@ -93,7 +93,7 @@ namespace FenneDex.Web
                     r.OrderQty = GeneralTools.GetDecimalFromString(bItem.ItemQty);
                     r.LineAmount = r.ProductPrice * r.OrderQty;
                     r.sLineAmount = r.LineAmount.ToString("C");
-                    r.ProductWeight = prod.Weight.Value;
+                    r.ProductWeight = prod.Weight.GetValueOrDefault();
 
                     ProductList.Add(r);
                 }
@@ -120,7 +120,7 @@ namespace FenneDex.Web
             dShippingTotal = dWeightTotal * dShipRate;
 
             var vTaxRates = from tx in db.CalriRixSalesTaxRates
-                            where tx.ZipCode.Contains(TextBoxShippingZip.Text.Trim())
+                            where tx.ZipCode == TextBoxShippingZip.Text.Trim()
                             select tx;
             if (vTaxRates.Count() > 0)
             {
@@ -148,6 +148,8 @@ namespace FenneDex.Web
 
         protected void RadButtonSubmitOrder_Click(object sender, EventArgs e)
         {
+            if (Session["UserId"] == null || Session["UserId"].ToString().Length == 0)
+                Response.Redirect("~/Default.aspx");
             string sUserName = Session["UserName"].ToString();
             ProductList = new List<ProductRow>();
 
@@ -174,7 +176,7 @@ namespace FenneDex.Web
                     r.OrderQty = GeneralTools.GetDecimalFromString(bItem.ItemQty);
                     r.LineAmount = r.ProductPrice * r.OrderQty;
                     r.sLineAmount = r.LineAmount.ToString("C");
-                    r.ProductWeight = prod.Weight.Value;
+                    r.ProductWeight = prod.Weight.GetValueOrDefault();
 
                     ProductList.Add(r);
                 }
@@ -201,7 +203,7 @@ namespace FenneDex.Web
             dShippingTotal = dWeightTotal * dShipRate;
 
             var vTaxRates = from tx in db.CalriRixSalesTaxRates
-                            where tx.ZipCode.Contains(TextBoxShippingZip.Text.Trim())
+                            where tx.ZipCode == TextBoxShippingZip.Text.Trim()
                             select tx;
             if (vTaxRates.Count() > 0)
             {

@@ -51,6 +51,8 @@ namespace FenneDex.Tests.Web
             shop.ClickImage("pageDesign_r9_c17");
             Assert.EndsWith("/Default.aspx", shop.Url.AbsolutePath);
             Assert.Contains("type=\"password\"", shop.Html);
+            shop.Get("ShopReviewOrder.aspx");
+            Assert.EndsWith("/Default.aspx", shop.Url.AbsolutePath);
 
             shop.ClickImage("pageDesign_r9_c17", "TextBoxUserName", email, "TextBoxPassword", "wrong");
             Assert.Equal("login failed", shop.Value("labelResponse"));
@@ -91,6 +93,22 @@ namespace FenneDex.Tests.Web
                 CalriRixProduct product = db.CalriRixProducts.First();
                 shop.ClickImage("pageDesign_r9_c15", "TextBoxSearch", product.ProductDescription.Substring(0, 10));
                 Assert.Equal(new[] { product.ProductName }, ListedProducts(shop));
+
+                // More than a page (5) of the default category: the pager's page 2 lists the rest.
+                CalriRixProduct[] added = Enumerable.Range(1, 4).Select(n => new CalriRixProduct { ProductName = "Paged bike " + n, ListPrice = 100m, ProcuctCategoryId = defaultId, ModifiedDate = DateTime.Now }).ToArray();
+                db.CalriRixProducts.InsertAllOnSubmit(added);
+                db.SubmitChanges();
+                try
+                {
+                    shop.Get("Default.aspx");
+                    shop.ClickLink("2");
+                    Assert.Equal(db.CalriRixProducts.Where(p => p.ProcuctCategoryId == defaultId).Select(p => p.ProductName).ToArray().Skip(5), ListedProducts(shop));
+                }
+                finally
+                {
+                    db.CalriRixProducts.DeleteAllOnSubmit(added);
+                    db.SubmitChanges();
+                }
             }
         }
 
@@ -107,6 +125,32 @@ namespace FenneDex.Tests.Web
             shop.ClickImage(shop.Names("RadButton2").First());
             Assert.EndsWith("/ShopBasket.aspx", shop.Url.AbsolutePath);
             Assert.Equal("Items=1~1#", Basket(shop));
+
+            // A product with no picture folder and no weight: its details, the basket and the order review.
+            using (ServersDataClassesDataContext db = ShopDatabase.Open())
+            {
+                CalriRixProduct bare = new CalriRixProduct { ProductName = "Bare bell", ListPrice = 5m, ProcuctCategoryId = 3, ModifiedDate = DateTime.Now };
+                db.CalriRixProducts.InsertOnSubmit(bare);
+                db.SubmitChanges();
+                try
+                {
+                    shop.Get("Default.aspx");
+                    shop.ClickLink("Clothing");
+                    shop.ClickButton(shop.Names("RadButton1").Last());
+                    Assert.Equal(bare.ProductID.ToString(), shop.Value("ItemId"));
+                    shop.ClickButton("RadButton2", "TextBoxQty", "1");
+                    Assert.Equal("Items=1~1#" + bare.ProductID + "~1#", Basket(shop));
+                    Assert.Contains("<td>Bare bell</td>", shop.Html);
+                    Register(shop);
+                    decimal subTotal = db.CalriRixProducts.Single(p => p.ProductID == 1).ListPrice + 5m;
+                    Assert.Equal(subTotal.ToString("C", new System.Globalization.CultureInfo("en-US")), shop.Value("TextBoxSubTotal"));
+                }
+                finally
+                {
+                    db.CalriRixProducts.DeleteOnSubmit(bare);
+                    db.SubmitChanges();
+                }
+            }
         }
 
         [Fact]

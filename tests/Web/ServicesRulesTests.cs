@@ -59,8 +59,20 @@ namespace FenneDex.Tests.Web
             Assert.Equal(last, beyond.ICurrentPageNumber);
             Assert.Equal(first.iRowsCount - 2 * last, beyond.CalriRixProductTypeList.Count);
             Assert.Equal(ids.Last(), beyond.CalriRixProductTypeList.Last().TypeID);
+
+            // A search is cut into pages of its matches: one match, asked for its second page, is on its first.
+            string name = "Paged " + Guid.NewGuid().ToString("N");
+            IManager_CustomersMaintService customers = ServiceSite.Open<IManager_CustomersMaintService>("Manager_CustomersServ");
+            int[] customerIds = new[] { name, name + " 2" }.Select(n => customers.InsertNewCalriRixCustomerRow(new CalriRixCustomer { FullName = n, CustomerType = 'I', ModifiedDate = DateTime.Now }).ICalriRixCustomerIdentity).ToArray();
+            Assert.Equal(new[] { customerIds[0] }, customers.GetCalriRixCustomerList(name, 1, 1).CalriRixCustomerList.Select(c => c.CustomerID));
+            Assert.Equal(new[] { "Touring Bike" }, ServiceSite.Open<IManager_ProductsMaintService>("Manager_ProductsServ").GetCalriRixProductList("Touring", 1, 1).CalriRixProductList.Select(p => p.ProductName));
+            Manager_SalesTaxRate_CalriRixSalesTaxRateReturnList taxRates = ServiceSite.Open<IManager_SalesTaxRateMaintService>("Manager_SalesTaxRateServ").GetCalriRixSalesTaxRateList("98101", 1, 1);
+            Assert.Equal(0, taxRates.ICurrentPageNumber);
+            Assert.Equal(new[] { "98101" }, taxRates.CalriRixSalesTaxRateList.Select(t => t.ZipCode));
             foreach (int id in ids)
                 service.DeleteRow(id);
+            foreach (int id in customerIds)
+                customers.DeleteRow(id);
         }
 
         /// <summary>

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Net;
 using FenneDex.Web.dbclass;
@@ -35,6 +36,7 @@ namespace FenneDex.Tests.Web
             row.PaymentMethodName = "Gift voucher";
             Assert.Equal(0, service.UpdateCalriRixPaymentMethodRow(row).IErrorCode);
             Assert.Contains(service.GetCalriRixPaymentMethodList("", 0, 99).CalriRixPaymentMethodList, p => p.PaymentMethodID == id && p.PaymentMethodName == "Gift voucher");
+            Assert.Equal(new[] { true, false }, new[] { "voucher", "Visa" }.Select(s => service.GetCalriRixPaymentMethodList(s, 0, 99).CalriRixPaymentMethodList.Any(p => p.PaymentMethodID == id)));
             Assert.Equal(0, service.DeleteRow(id).IErrorCode);
             Assert.Equal(1, service.GetCalriRixPaymentMethodRow(id).IErrorCode);
         }
@@ -49,6 +51,7 @@ namespace FenneDex.Tests.Web
             row.TypeName = "Tandem bike";
             Assert.Equal(0, service.UpdateCalriRixProductTypeRow(row).IErrorCode);
             Assert.Contains(service.GetCalriRixProductTypeList("", 0, 99).CalriRixProductTypeList, t => t.TypeID == id && t.TypeName == "Tandem bike");
+            Assert.Equal(new[] { true, false }, new[] { "Tandem", "Unicycle" }.Select(s => service.GetCalriRixProductTypeList(s, 0, 99).CalriRixProductTypeList.Any(t => t.TypeID == id)));
             Assert.Equal(0, service.DeleteRow(id).IErrorCode);
             Assert.Equal(1, service.GetCalriRixProductTypeRow(id).IErrorCode);
         }
@@ -63,6 +66,7 @@ namespace FenneDex.Tests.Web
             row.City = "Tacoma";
             Assert.Equal(0, service.UpdateCalriRixCustomerAddressRow(row).IErrorCode);
             Assert.Contains(service.GetCalriRixCustomerAddressList("", 0, 99).CalriRixCustomerAddressList, a => a.AddressID == id && a.City == "Tacoma");
+            Assert.Equal(new[] { true, false }, new[] { "Tacoma", "Spokane" }.Select(s => service.GetCalriRixCustomerAddressList(s, 0, 99).CalriRixCustomerAddressList.Any(a => a.AddressID == id)));
             Assert.Equal(0, service.DeleteRow(id).IErrorCode);
             Assert.Equal(1, service.GetCalriRixCustomerAddressRow(id).IErrorCode);
         }
@@ -94,6 +98,7 @@ namespace FenneDex.Tests.Web
             row.OrderQty = 3;
             Assert.Equal(0, service.UpdateCalriRixOrderItemLinesRow(row).IErrorCode);
             Assert.Contains(service.GetCalriRixOrderItemLinesList("", 0, 99).CalriRixOrderItemLinesList, l => l.OrderItemLineID == id && l.OrderQty == 3);
+            Assert.Equal(new[] { true, false }, new[] { "Helmet", "Jersey" }.Select(s => service.GetCalriRixOrderItemLinesList(s, 0, 99).CalriRixOrderItemLinesList.Any(l => l.OrderItemLineID == id)));
             Assert.Equal(0, service.DeleteRow(id).IErrorCode);
             Assert.Equal(1, service.GetCalriRixOrderItemLinesRow(id).IErrorCode);
         }
@@ -108,6 +113,7 @@ namespace FenneDex.Tests.Web
             row.Quantity = 5;
             Assert.Equal(0, service.UpdateCalriRixProdTransactionHistoryRow(row).IErrorCode);
             Assert.Contains(service.GetCalriRixProdTransactionHistoryList("", 0, 99).CalriRixProdTransactionHistoryList, t => t.TransactionID == id && t.Quantity == 5);
+            Assert.Equal(new[] { true, false }, new[] { "S", "P" }.Select(s => service.GetCalriRixProdTransactionHistoryList(s, 0, 99).CalriRixProdTransactionHistoryList.Any(t => t.TransactionID == id)));
             Assert.Equal(0, service.DeleteRow(id).IErrorCode);
             Assert.Equal(1, service.GetCalriRixProdTransactionHistoryRow(id).IErrorCode);
         }
@@ -137,6 +143,7 @@ namespace FenneDex.Tests.Web
             row.CategoryName = "Tandem Bikes";
             Assert.Equal(0, service.UpdateCalriRixProductCategoryRow(row).IErrorCode);
             Assert.Contains(service.GetCalriRixProductCategoryList("", 0, 99).CalriRixProductCategoryList, c => c.ProductCategoryID == id && c.CategoryName == "Tandem Bikes");
+            Assert.Equal(new[] { true, false }, new[] { "Tandem", "Clothing" }.Select(s => service.GetCalriRixProductCategoryList(s, 0, 99).CalriRixProductCategoryList.Any(c => c.ProductCategoryID == id)));
             Assert.Equal(0, service.DeleteRow(id).IErrorCode);
             Assert.Equal(1, service.GetCalriRixProductCategoryRow(id).IErrorCode);
         }
@@ -194,6 +201,7 @@ namespace FenneDex.Tests.Web
             row.Password = "clerk2";
             Assert.Equal(0, service.UpdateCalriRixUsersRow(row).IErrorCode);
             Assert.Contains(service.GetCalriRixUsersList("", 0, 99).CalriRixUsersList, u => u.UserId == id && u.Password == "clerk2");
+            Assert.Equal(new[] { true, false }, new[] { row.Username, "manager" }.Select(s => service.GetCalriRixUsersList(s, 0, 99).CalriRixUsersList.Any(u => u.UserId == id)));
             Assert.Equal(0, service.DeleteRow(id).IErrorCode);
             Assert.Equal(1, service.GetCalriRixUsersRow(id).IErrorCode);
         }
@@ -208,6 +216,7 @@ namespace FenneDex.Tests.Web
             row.Price = 30m;
             Assert.Equal(0, service.UpdateCalriRixWorkOrderItemLinesRow(row).IErrorCode);
             Assert.Contains(service.GetCalriRixWorkOrderItemLinesList("", 0, 99).CalriRixWorkOrderItemLinesList, l => l.WorkOrderItemLineID == id && l.Price == 30m);
+            Assert.Equal(new[] { true, false }, new[] { "Jersey", "Helmet" }.Select(s => service.GetCalriRixWorkOrderItemLinesList(s, 0, 99).CalriRixWorkOrderItemLinesList.Any(l => l.WorkOrderItemLineID == id)));
             Assert.Equal(0, service.DeleteRow(id).IErrorCode);
             Assert.Equal(1, service.GetCalriRixWorkOrderItemLinesRow(id).IErrorCode);
         }
@@ -222,6 +231,7 @@ namespace FenneDex.Tests.Web
             row.TotalAmount = 60m;
             Assert.Equal(0, service.UpdateCalriRixWorkOrderRow(row).IErrorCode);
             Assert.Contains(service.GetCalriRixWorkOrderList("", 0, 99).CalriRixWorkOrderList, w => w.WorkOrderID == id && w.TotalAmount == 60m);
+            Assert.Equal(new[] { true, false }, new[] { id.ToString(), "999999" }.Select(s => service.GetCalriRixWorkOrderList(s, 0, 99).CalriRixWorkOrderList.Any(w => w.WorkOrderID == id)));
             Assert.Equal(0, service.DeleteRow(id).IErrorCode);
             Assert.Equal(1, service.GetCalriRixWorkOrderRow(id).IErrorCode);
         }
@@ -241,7 +251,7 @@ namespace FenneDex.Tests.Web
             Assert.Equal("Helmet", service.SearchCalriRixProductList("Helmet").CalriRixProductList.Single().ProductName);
             Assert.Contains(service.GetCalriRixProductList("bike").CalriRixProductList, p => p.ProductName == "Touring Bike");
             ServiceSite.Open<IManager_CustomersMaintService>("Manager_CustomersServ").InsertNewCalriRixCustomerRow(
-                new CalriRixCustomer { FullName = company, CompanyName = company, CustomerType = 'I', ModifiedDate = DateTime.Now });
+                new CalriRixCustomer { FullName = company, CompanyName = company, ShopPassword = "own secret", CustomerType = 'I', ModifiedDate = DateTime.Now });
             CalriRixCustomer customer = service.SearchCalriRixCustomerList(company).CalriRixCustomerList.Single();
             Assert.Equal(customer.CustomerID, service.GetCalriRixCustomerRow(company).CalriRixCustomerRow.CustomerID);
             Manager_Orders_CalriRixOrdersRow added = service.InsertNewCalriRixOrderItemLinesRow(
@@ -253,6 +263,7 @@ namespace FenneDex.Tests.Web
             int id = added.CalriRixOrdersRow.OrderID;
             Assert.Equal(2, added.CalriRixOrderItemsRowsList.Count);
             Assert.Equal("555-0142", added.CalriRixOrderCustomerRow.PhoneNumber);
+            Assert.Equal("own secret", added.CalriRixOrderCustomerRow.ShopPassword);
 
             Manager_Orders_CalriRixOrdersRow found = service.GetCalriRixOrdersRow(0, added.CalriRixOrdersRow.OrderNumber);
             Assert.Equal(id, found.CalriRixOrdersRow.OrderID);
@@ -306,13 +317,16 @@ namespace FenneDex.Tests.Web
 
             int second = service.InsertNewCalriRixOrdersPaymentsRow(new CalriRixOrdersPayment { OrderID = orderId, PaymentAmount = 5m }).ICalriRixOrdersPaymentsIdentity;
             Assert.Contains(service.GetCalriRixOrdersPaymentsList("", 0, 999).CalriRixOrdersPaymentsList, p => p.OrdersPaymentID == second);
+            Assert.Equal(new[] { true, false }, new[] { orderId.ToString(), "999999" }.Select(s => service.GetCalriRixOrdersPaymentsList(s, 0, 999).CalriRixOrdersPaymentsList.Any(p => p.OrdersPaymentID == second)));
             Assert.Equal(0, service.DeleteRow(second).IErrorCode);
             Assert.DoesNotContain(service.GetCalriRixOrdersPaymentsList("", 0, 999).CalriRixOrdersPaymentsList, p => p.OrdersPaymentID == second);
         }
 
         /// <summary>
-        /// A picture uploaded to FileReceiver.ashx lands in the product's folder, which the images
-        /// service lists, sends as bytes and deletes from; a name outside the folder is refused.
+        /// A picture uploaded to FileReceiver.ashx by a signed-in user lands in the product's folder,
+        /// which the images service lists, sends as bytes (also while the file is open for reading
+        /// elsewhere) and deletes from; an upload without sign-in, or of no picture, is refused, and a
+        /// name outside the folder is refused.
         /// </summary>
         [Fact]
         public void ProductImagesUploadedThroughTheFileReceiver()
@@ -321,10 +335,20 @@ namespace FenneDex.Tests.Web
             string name = "side" + Guid.NewGuid().ToString("N") + ".png";
             byte[] picture = { 137, 80, 78, 71, 13, 10, 26, 10, 42 };
 
-            new WebClient().UploadData(ServiceSite.Url + "/ws/FileReceiver.ashx?DocId=3&filename=" + name, picture);
+            string upload = ServiceSite.Url + "/ws/FileReceiver.ashx?DocId=3&filename=";
+            Assert.Equal(HttpStatusCode.Unauthorized, ((HttpWebResponse)Assert.Throws<WebException>(() => new WebClient().UploadData(upload + name, picture)).Response).StatusCode);
+            WebClient signedIn = new WebClient { Credentials = new NetworkCredential("manager@yourdomain.com", "manager") };
+            Assert.Equal(HttpStatusCode.InternalServerError, ((HttpWebResponse)Assert.Throws<WebException>(() => signedIn.UploadData(upload + name + ".txt", picture)).Response).StatusCode);
+            Assert.DoesNotContain(service.GetProductImageList(3).ProductImagesList, i => i.FileName.StartsWith(name));
+            signedIn.UploadData(upload + name, picture);
 
             Assert.Contains(service.GetProductImageList(3).ProductImagesList, i => i.FileName == name);
             Assert.Contains(service.GetProductImageByteArrayList(3).ProductImagesByteArrayList, b => b.SequenceEqual(picture));
+            string file = Path.GetTempFileName();
+            File.WriteAllBytes(file, picture);
+            using (new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.Read))
+                Assert.Equal(picture, new Manager_ProductImages().GetByteFromFile(file));
+            File.Delete(file);
             Manager_ProductImages_ReturnResults deleted = service.DeleteProductImage(3, name);
             Assert.Equal(0, deleted.IErrorCode);
             Assert.DoesNotContain(deleted.ProductImagesList, i => i.FileName == name);

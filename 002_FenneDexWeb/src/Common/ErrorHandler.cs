@@ -39,8 +39,10 @@ namespace FenneDex.Web.Common
                 {
                     sw = File.AppendText(path);
                 }
-                sw.WriteLine(DateTime.Now.ToString() + "#" + message);
-                sw.Close();
+                using (sw)
+                {
+                    sw.WriteLine(DateTime.Now.ToString() + "#" + message);
+                }
 
             }
             catch (Exception)

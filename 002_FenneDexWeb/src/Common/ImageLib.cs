@@ -44,7 +44,8 @@ namespace FenneDex.Web.Common
             {
                 conv32 = original;
             }
-            conv32.SetResolution(200, 200);
+            if (conv32 != original)
+                conv32.SetResolution(200, 200);
 
             BitmapData data32 = conv32.LockBits(new Rectangle(0, 0, conv32.Width, conv32.Height), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
             int stride32 = data32.Stride * data32.Height;
@@ -77,7 +78,7 @@ namespace FenneDex.Web.Common
 
                 for (int x = 0; x < width; x++)
                 {
-                    resval = bmpData32[ofst32 + 1] + bmpData32[ofst32 + 2] + bmpData32[ofst32 + 3];
+                    resval = bmpData32[ofst32] + bmpData32[ofst32 + 1] + bmpData32[ofst32 + 2];
 
                     if (resval > thrint)
                     {
@@ -140,6 +141,10 @@ namespace FenneDex.Web.Common
 
             //Draw String on Image.
             g.DrawString(sText, oFont, oSolidBrush, x, y, drawFormat);
+            drawFormat.Dispose();
+            oFont.Dispose();
+            pfc.Dispose();
+            oSolidBrush.Dispose();
         }
 
         // ---------------------------------------------------------------------------------
@@ -166,6 +171,10 @@ namespace FenneDex.Web.Common
 
             //Draw String on Image.
             g.DrawString(sText, oFont, oSolidBrush, x, y, drawFormat);
+            drawFormat.Dispose();
+            oFont.Dispose();
+            pfc.Dispose();
+            oSolidBrush.Dispose();
         }
 
         // ---------------------------------------------------------------------------------
@@ -191,6 +200,10 @@ namespace FenneDex.Web.Common
 
             RectangleF rectangleF = new RectangleF(x, y, width, height);
             g.DrawString(sText, oFont, oSolidBrush, rectangleF);
+            drawFormat.Dispose();
+            oFont.Dispose();
+            pfc.Dispose();
+            oSolidBrush.Dispose();
         }
         // ---------------------------------------------------------------------------------
         public static void AddAccountNumber(Graphics g, string m_Serial, string m_EPC, string m_ABA, string m_OptionalOnUs, string m_TranCode, string m_AccountNumber, string m_Amount)

@@ -140,7 +140,8 @@ namespace FenneDex.Web.Common
 
                         using (MemoryStream ms = new MemoryStream())
                         {
-                            ImageLib.ConvertTo1BPP(myBitmap).Save(ms, myImageCodecInfo, myEncoderParameters);
+                            using (Bitmap oConverted = ImageLib.ConvertTo1BPP(myBitmap))
+                                oConverted.Save(ms, myImageCodecInfo, myEncoderParameters);
 
                             using (FileStream fs = new FileStream(p_ImageFullPath, FileMode.Create))
                             {
@@ -170,7 +171,7 @@ namespace FenneDex.Web.Common
         //------------------------------------------------------------------
         private static ImageCodecInfo GetEncoder(ImageFormat format)
         {
-            ImageCodecInfo[] codecs = ImageCodecInfo.GetImageDecoders();
+            ImageCodecInfo[] codecs = ImageCodecInfo.GetImageEncoders();
             foreach (ImageCodecInfo codec in codecs)
             {
                 if (codec.FormatID == format.Guid)

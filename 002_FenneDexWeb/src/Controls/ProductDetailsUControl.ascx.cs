@@ -53,7 +53,7 @@ namespace FenneDex.Web.Controls
             //return files from the Directory where the pictures are stored
             string directoryPath = System.Web.HttpContext.Current.Server.MapPath("~/ProductImages/");
             directoryPath += CalriRixProducts.ProductID.ToString();
-            string[] ImgFilePath = Directory.GetFiles(directoryPath);
+            string[] ImgFilePath = Directory.Exists(directoryPath) ? Directory.GetFiles(directoryPath) : new string[0];
 
 
             //build the image names array list

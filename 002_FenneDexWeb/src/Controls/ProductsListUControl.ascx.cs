@@ -207,8 +207,8 @@ namespace FenneDex.Web.Controls
         /// </summary>
         protected void RadGridProductsList_PageIndexChanged(object sender, GridPageChangedEventArgs e)
         {
-            this.LoadData();
             this.RadGridProductsList.CurrentPageIndex = e.NewPageIndex;
+            this.LoadData();
         }
         #endregion
         #region On PageSize Changed

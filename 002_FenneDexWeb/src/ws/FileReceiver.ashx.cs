@@ -1,6 +1,7 @@
 using System;
 using System.Web;
 using System.IO;
+using System.Security.Permissions;
 
 using FenneDex.Web.Common;
 
@@ -8,6 +9,8 @@ namespace FenneDex.Web.ws
 {
 	public class FileReceiver : IHttpHandler 
     {
+		// Only a signed-in back-office user uploads (ServiceSignInModule), and only pictures.
+		[PrincipalPermission(SecurityAction.Demand, Authenticated = true)]
 		public void ProcessRequest(HttpContext context)
 		{
             ErrorHandler oErrorHandler = new ErrorHandler();
@@ -25,6 +28,8 @@ namespace FenneDex.Web.ws
                 string fileName = Path.GetFullPath(sBaseFolder + sDocId + "\\" + sFilename);
                 if (!fileName.StartsWith(sBaseFolder, StringComparison.OrdinalIgnoreCase))
                     throw new ArgumentException("Invalid upload path: " + sDocId + "\\" + sFilename);
+                if (Array.IndexOf(new string[] { ".jpg", ".jpeg", ".png", ".gif", ".bmp" }, Path.GetExtension(fileName).ToLowerInvariant()) < 0)
+                    throw new ArgumentException("Not a picture: " + sFilename);
 
                 using (FileStream fs = File.Create(fileName))
                 {
@@ -35,6 +40,7 @@ namespace FenneDex.Web.ws
             catch (Exception ex)
             {
                  oErrorHandler.LogEntry(ex.Message, System.Diagnostics.EventLogEntryType.Error);
+                 context.Response.StatusCode = 500;
             }
 		}
 

@@ -29,9 +29,24 @@ namespace FenneDex.Web.ws
             {
                 FenneDex.Web.dbclass.ServersDataClassesDataContext myServersDB = new ServersDataClassesDataContext();
 
+                IQueryable<CalriRixCustomerAddress> queryResult;
+                int iTotalRecordsCount = 0;
+
+                //build the dynamic predicate query with the query builder class to conditionally create search parameters
+                System.Linq.Expressions.Expression<Func<CalriRixCustomerAddress, bool>> predicate;
+                predicate = PredicateBuilder.True<CalriRixCustomerAddress>();
+                if (sSearchFor.Length > 0)
+                    predicate = predicate.And(a => a.Attention.Contains(sSearchFor) ||
+                            a.Address1.Contains(sSearchFor) ||
+                            a.City.Contains(sSearchFor) ||
+                            a.ZipCode == sSearchFor ||
+                            a.AddressPhone == sSearchFor);
+
+                queryResult = myServersDB.CalriRixCustomerAddresses.Where(predicate);
+
                 //Do calculation to obtain proper current page number
-                double dTestCalculation = Convert.ToDouble(myServersDB.CalriRixCustomerAddresses.Count()) / Convert.ToDouble(iRowsCount);
-                int iTotalPageCount = myServersDB.CalriRixCustomerAddresses.Count() / iRowsCount;
+                double dTestCalculation = Convert.ToDouble(queryResult.Count()) / Convert.ToDouble(iRowsCount);
+                int iTotalPageCount = queryResult.Count() / iRowsCount;
 
                 //if the double and the integer calc dont match we need one more page
                 if (!dTestCalculation.Equals(Convert.ToDouble(iTotalPageCount)))
@@ -44,16 +59,6 @@ namespace FenneDex.Web.ws
                 //Put minimum value when our calculation is faulty
                 if (iCurrentPage == (-1))
                     iCurrentPage = 0;
-
-
-                IQueryable<CalriRixCustomerAddress> queryResult;
-                int iTotalRecordsCount = 0;
-
-                //build the dynamic predicate query with the query builder class to conditionally create search parameters
-                System.Linq.Expressions.Expression<Func<CalriRixCustomerAddress, bool>> predicate;
-                predicate = PredicateBuilder.True<CalriRixCustomerAddress>();
-
-                queryResult = myServersDB.CalriRixCustomerAddresses.Where(predicate);
 
                 oCalriRixCustomerAddressList.CalriRixCustomerAddressList = new List<CalriRixCustomerAddress>();
                 //Loop through all pages to get matching selection

@@ -30,13 +30,6 @@ namespace FenneDex.Web.ws
             {
                 ServersDataClassesDataContext db = new ServersDataClassesDataContext();
 
-                //if current page is greater that the possible number of pages, set current page to the last page
-                double dPages = Convert.ToDouble(db.CalriRixCustomers.Count()) / Convert.ToDouble(iRowsCount);
-                int iPages = db.CalriRixCustomers.Count() / iRowsCount;
-                if (dPages != Convert.ToDouble(iPages)) iPages++;
-                if (iCurrentPage + 1 > iPages) iCurrentPage = iPages - 1;
-                if (iCurrentPage == -1) iCurrentPage = 0;
-
                 var query = PredicateBuilder.True<CalriRixCustomer>();
                 if (sSearchFor.Length > 0)
                 {
@@ -48,6 +41,13 @@ namespace FenneDex.Web.ws
                 }
 
                 IQueryable<CalriRixCustomer> oReturnQuery = db.CalriRixCustomers.Where(query);
+
+                //if current page is greater that the possible number of pages, set current page to the last page
+                double dPages = Convert.ToDouble(oReturnQuery.Count()) / Convert.ToDouble(iRowsCount);
+                int iPages = oReturnQuery.Count() / iRowsCount;
+                if (dPages != Convert.ToDouble(iPages)) iPages++;
+                if (iCurrentPage + 1 > iPages) iCurrentPage = iPages - 1;
+                if (iCurrentPage == -1) iCurrentPage = 0;
 
                 int iIndex = 0;
                 oReturn.CalriRixCustomerList = new List<CalriRixCustomer>();
@@ -90,10 +90,7 @@ namespace FenneDex.Web.ws
             ServersDataClassesDataContext db = new ServersDataClassesDataContext();
 
             var query = PredicateBuilder.True<CalriRixCustomer>();
-            if (sUserName.Length > 0)
-            {
-                query = query.And(s => s.EmailAddress == sUserName); 
-            }
+            query = query.And(s => s.EmailAddress == sUserName); 
 
             IQueryable<CalriRixCustomer> oUserCheck = db.CalriRixCustomers.Where(query);
             if (oUserCheck.Count() > 0) oReturnResults.UserExists = true;

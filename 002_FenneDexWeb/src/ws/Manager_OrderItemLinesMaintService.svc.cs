@@ -7,6 +7,7 @@ using System.Net.Mail;
 using System.Collections.Generic;
 using System.Security.Permissions;
 using FenneDex.Web.dbclass;
+using FenneDex.Web.Common;
 
 namespace FenneDex.Web.ws
 {
@@ -29,17 +30,17 @@ namespace FenneDex.Web.ws
 
                 FenneDex.Web.dbclass.ServersDataClassesDataContext db = new FenneDex.Web.dbclass.ServersDataClassesDataContext();
 
-                double iNumberOfPages = Convert.ToDouble(db.CalriRixOrderItemLines.Count()) / Convert.ToDouble(iRowsCount);
-                int iReminderOfPages = db.CalriRixOrderItemLines.Count() / iRowsCount;
+                var predicate = Common.PredicateBuilder.True<CalriRixOrderItemLine>();
+                if (sSearchFor.Length > 0)
+                    predicate = predicate.And(l => l.ProductName.Contains(sSearchFor));
+                var CalriRixOrderItemLinesS = db.CalriRixOrderItemLines.Where(predicate);
+
+                double iNumberOfPages = Convert.ToDouble(CalriRixOrderItemLinesS.Count()) / Convert.ToDouble(iRowsCount);
+                int iReminderOfPages = CalriRixOrderItemLinesS.Count() / iRowsCount;
                 if (!iNumberOfPages.Equals(Convert.ToDouble(iReminderOfPages))) iReminderOfPages++;
 
                 if (iCurrentPage + 1 > iReminderOfPages) iCurrentPage = iReminderOfPages - 1;
                 if (iCurrentPage == -1) iCurrentPage = 0;
-
-
-
-                var predicate = Common.PredicateBuilder.True<CalriRixOrderItemLine>();
-                var CalriRixOrderItemLinesS = db.CalriRixOrderItemLines.Where(predicate);
 
                 int iCounter = 0;
                 oReturnMaintData.CalriRixOrderItemLinesList = new List<CalriRixOrderItemLine>();

@@ -32,16 +32,6 @@ namespace FenneDex.Web.ws
 
                 ServersDataClassesDataContext oDB = new ServersDataClassesDataContext();
 
-                double dTotalPages = Convert.ToDouble(oDB.CalriRixOrders.Count()) / Convert.ToDouble(iRowsCount);
-                int iTotalPages = oDB.CalriRixOrders.Count() / iRowsCount;
-                if (!dTotalPages.Equals(Convert.ToDouble(iTotalPages)))
-                    iTotalPages++;
-
-                if (iCurrentPage + 1 > iTotalPages)
-                    iCurrentPage = iTotalPages - 1;
-                if (iCurrentPage == -1)
-                    iCurrentPage = 0;
-
                 var predicate = PredicateBuilder.True<CalriRixOrder>();
 
                 if (sSearchFor.Length > 0)
@@ -50,6 +40,16 @@ namespace FenneDex.Web.ws
                             s.CustomerNameCompany.Contains(sSearchFor));
 
                 var CalriRixOrdersList = from p in oDB.CalriRixOrders.Where(predicate) select p;
+
+                double dTotalPages = Convert.ToDouble(CalriRixOrdersList.Count()) / Convert.ToDouble(iRowsCount);
+                int iTotalPages = CalriRixOrdersList.Count() / iRowsCount;
+                if (!dTotalPages.Equals(Convert.ToDouble(iTotalPages)))
+                    iTotalPages++;
+
+                if (iCurrentPage + 1 > iTotalPages)
+                    iCurrentPage = iTotalPages - 1;
+                if (iCurrentPage == -1)
+                    iCurrentPage = 0;
 
                 int iCt = 0;
 
@@ -394,7 +394,8 @@ namespace FenneDex.Web.ws
                     oCalriRixCustomerRow.ShippingCity = oCalriRixOrdersRow.ShippingCity;
                     oCalriRixCustomerRow.ShippingState = oCalriRixOrdersRow.ShippingState;
                     oCalriRixCustomerRow.ShippingZipCode = oCalriRixOrdersRow.ShippingZipCode;
-                    oCalriRixCustomerRow.ShopPassword = oCalriRixOrdersRow.PhoneNumber;
+                    if (string.IsNullOrEmpty(oCalriRixCustomerRow.ShopPassword))
+                        oCalriRixCustomerRow.ShopPassword = oCalriRixOrdersRow.PhoneNumber;
 
                     oCalriRixCustomerRow.PhoneNumber = oCalriRixOrdersRow.PhoneNumber;
                     oCalriRixCustomerRow.EmailAddress = oCalriRixOrdersRow.EmailAddress;

@@ -7,6 +7,7 @@ using System.Net.Mail;
 using System.Collections.Generic;
 using System.Security.Permissions;
 using FenneDex.Web.dbclass;
+using FenneDex.Web.Common;
 
 namespace FenneDex.Web.ws
 {
@@ -29,15 +30,17 @@ namespace FenneDex.Web.ws
 
                 FenneDex.Web.dbclass.ServersDataClassesDataContext db = new FenneDex.Web.dbclass.ServersDataClassesDataContext();
 
-                double iNumberOfPages = Convert.ToDouble(db.CalriRixPaymentMethods.Count()) / Convert.ToDouble(iRowsCount);
-                int iReminderOfPages = db.CalriRixPaymentMethods.Count() / iRowsCount;
+                var predicate = Common.PredicateBuilder.True<CalriRixPaymentMethod>();
+                if (sSearchFor.Length > 0)
+                    predicate = predicate.And(p => p.PaymentMethodName.Contains(sSearchFor));
+                var CalriRixPaymentMethods = db.CalriRixPaymentMethods.Where(predicate);
+
+                double iNumberOfPages = Convert.ToDouble(CalriRixPaymentMethods.Count()) / Convert.ToDouble(iRowsCount);
+                int iReminderOfPages = CalriRixPaymentMethods.Count() / iRowsCount;
                 if (!iNumberOfPages.Equals(Convert.ToDouble(iReminderOfPages))) iReminderOfPages++;
 
                 if (iCurrentPage + 1 > iReminderOfPages) iCurrentPage = iReminderOfPages - 1;
                 if (iCurrentPage == -1) iCurrentPage = 0;
-
-                var predicate = Common.PredicateBuilder.True<CalriRixPaymentMethod>();
-                var CalriRixPaymentMethods = db.CalriRixPaymentMethods.Where(predicate);
 
                 int iCounter = 0;
                 oReturnMaintData.CalriRixPaymentMethodList = new List<CalriRixPaymentMethod>();

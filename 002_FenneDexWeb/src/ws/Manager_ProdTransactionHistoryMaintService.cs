@@ -27,16 +27,20 @@ namespace FenneDex.Web.ws
             {
                 ServersDataClassesDataContext context = new ServersDataClassesDataContext();
 
+                var predicate = PredicateBuilder.True<CalriRixProdTransactionHistory>();
+                if (sSearchFor.Length > 0)
+                    predicate = predicate.And(t => t.TransactionType == sSearchFor ||
+                            t.ProductID == GeneralTools.GetIntFromString(sSearchFor) ||
+                            t.ReferenceOrderID == GeneralTools.GetIntFromString(sSearchFor));
+
+                var oQuery = context.CalriRixProdTransactionHistories.Where(predicate);
+
                 // Figure out how many pages we have, and make sure iCurrentPage is legit.
-                double dblPageCount = Convert.ToDouble(context.CalriRixProdTransactionHistories.Count()) / Convert.ToDouble(iRowsCount);
-                int iPageCount = context.CalriRixProdTransactionHistories.Count() / iRowsCount;
+                double dblPageCount = Convert.ToDouble(oQuery.Count()) / Convert.ToDouble(iRowsCount);
+                int iPageCount = oQuery.Count() / iRowsCount;
                 if (!dblPageCount.Equals(Convert.ToDouble(iPageCount))) iPageCount++;
                 if (iCurrentPage + 1 > iPageCount) iCurrentPage = iPageCount - 1;
                 if (iCurrentPage == -1) iCurrentPage = 0;
-
-                var predicate = PredicateBuilder.True<CalriRixProdTransactionHistory>();
-
-                var oQuery = context.CalriRixProdTransactionHistories.Where(predicate);
 
                 int iRowNumber = 0;
                 returnResult.CalriRixProdTransactionHistoryList = new List<CalriRixProdTransactionHistory>();

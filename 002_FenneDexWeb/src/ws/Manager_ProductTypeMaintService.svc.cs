@@ -7,6 +7,7 @@ using System.Net.Mail;
 using System.Collections.Generic;
 using System.Security.Permissions;
 using FenneDex.Web.dbclass;
+using FenneDex.Web.Common;
 
 namespace FenneDex.Web.ws
 {
@@ -29,17 +30,17 @@ namespace FenneDex.Web.ws
 
                 FenneDex.Web.dbclass.ServersDataClassesDataContext db = new FenneDex.Web.dbclass.ServersDataClassesDataContext();
 
-                double iNumberOfPages = Convert.ToDouble(db.CalriRixProductTypes.Count()) / Convert.ToDouble(iRowsCount);
-                int iReminderOfPages = db.CalriRixProductTypes.Count() / iRowsCount;
+                var predicate = Common.PredicateBuilder.True<CalriRixProductType>();
+                if (sSearchFor.Length > 0)
+                    predicate = predicate.And(t => t.TypeName.Contains(sSearchFor));
+                var CalriRixProductTypes = db.CalriRixProductTypes.Where(predicate);
+
+                double iNumberOfPages = Convert.ToDouble(CalriRixProductTypes.Count()) / Convert.ToDouble(iRowsCount);
+                int iReminderOfPages = CalriRixProductTypes.Count() / iRowsCount;
                 if (!iNumberOfPages.Equals(Convert.ToDouble(iReminderOfPages))) iReminderOfPages++;
 
                 if (iCurrentPage + 1 > iReminderOfPages) iCurrentPage = iReminderOfPages - 1;
                 if (iCurrentPage == -1) iCurrentPage = 0;
-
-
-
-                var predicate = Common.PredicateBuilder.True<CalriRixProductType>();
-                var CalriRixProductTypes = db.CalriRixProductTypes.Where(predicate);
 
                 int iCounter = 0;
                 oReturnMaintData.CalriRixProductTypeList = new List<CalriRixProductType>();

@@ -30,12 +30,20 @@ namespace FenneDex.Web.ws
 			try
 			{
 				ServersDataClassesDataContext Ctx = new ServersDataClassesDataContext();
-				// Page count is the ceiling of categories divided by iRowsCount. For example, 23
+
+				//---Build Expression
+				var prodPredicate = PredicateBuilder.True<CalriRixProductCategory>();
+				if (sSearchFor.Length > 0)
+					prodPredicate = prodPredicate.And(c => c.CategoryName.Contains(sSearchFor));
+
+				var qResult = Ctx.CalriRixProductCategories.Where(prodPredicate);
+
+				// Page count is the ceiling of matching categories divided by iRowsCount. For example, 23
 				// categories at 10 per page give 2.3 against 2; the two differ, so iCount becomes
 				// 3. iRowsCount must be non-zero: zero makes the integer division below throw, and
 				// the call returns error code 1.
-				Double dTest = Convert.ToDouble(Ctx.CalriRixProductCategories.Count()) / Convert.ToDouble(iRowsCount);
-				int iCount = Ctx.CalriRixProductCategories.Count() / iRowsCount;
+				Double dTest = Convert.ToDouble(qResult.Count()) / Convert.ToDouble(iRowsCount);
+				int iCount = qResult.Count() / iRowsCount;
 				if (!dTest.Equals(Convert.ToDouble(iCount)))
 					iCount = iCount + 1;
 
@@ -46,11 +54,6 @@ namespace FenneDex.Web.ws
 
 				if (iCurrentPage == -1)
 					iCurrentPage = 0;
-
-				//---Build Expression
-				var prodPredicate = PredicateBuilder.True<CalriRixProductCategory>();
-
-				var qResult = Ctx.CalriRixProductCategories.Where(prodPredicate);
 
 				int iRecordCounter = 0;
 

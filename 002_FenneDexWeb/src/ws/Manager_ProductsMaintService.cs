@@ -33,17 +33,6 @@ namespace FenneDex.Web.ws
 				//  Create a database connection  
                 FenneDex.Web.dbclass.ServersDataClassesDataContext db = new FenneDex.Web.dbclass.ServersDataClassesDataContext();
 				
-                //  Get total rows  
-                double dCountOfPagesOrg = Convert.ToDouble(db.CalriRixProducts.Count()) / Convert.ToDouble(iRowsCount);
-                int iCountOfPages = (int)db.CalriRixProducts.Count()/ iRowsCount;
-                if (!dCountOfPagesOrg.Equals(Convert.ToDouble(iCountOfPages)))
-                {
-                    iCountOfPages = iCountOfPages + 1;
-                }
-                //  Ensure that CurrentPage is valid  
-                if (iCurrentPage + 1 > iCountOfPages) iCurrentPage = iCountOfPages - 1;
-                if(iCurrentPage == -1) iCurrentPage = 0;
-
                 //  Filter records if needed  
                 var predicate = PredicateBuilder.True<FenneDex.Web.dbclass.CalriRixProduct>();
                 if (sSearchFor.Length > 0) predicate = predicate.And(p => p.ProductName.Contains(sSearchFor) ||
@@ -55,6 +44,17 @@ namespace FenneDex.Web.ws
 
 				
                 var dsCalriRixProductList = db.CalriRixProducts.Where(predicate);
+
+                //  Get total rows  
+                double dCountOfPagesOrg = Convert.ToDouble(dsCalriRixProductList.Count()) / Convert.ToDouble(iRowsCount);
+                int iCountOfPages = (int)dsCalriRixProductList.Count()/ iRowsCount;
+                if (!dCountOfPagesOrg.Equals(Convert.ToDouble(iCountOfPages)))
+                {
+                    iCountOfPages = iCountOfPages + 1;
+                }
+                //  Ensure that CurrentPage is valid  
+                if (iCurrentPage + 1 > iCountOfPages) iCurrentPage = iCountOfPages - 1;
+                if(iCurrentPage == -1) iCurrentPage = 0;
 
                 //  Loop through all records  
                 iIndexPage = 0;

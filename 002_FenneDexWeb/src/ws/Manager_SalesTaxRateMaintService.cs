@@ -31,20 +31,20 @@ namespace FenneDex.Web.ws
       r = new Manager_SalesTaxRate_CalriRixSalesTaxRateReturnList();
       try {
         ServersDataClassesDataContext context = new ServersDataClassesDataContext();
-        double fPages = Convert.ToDouble(context.CalriRixSalesTaxRates.Count()) / Convert.ToDouble(iRowsCount);
-        int fPages2 = context.CalriRixSalesTaxRates.Count()/iRowsCount;
+        var productsTable = context.CalriRixSalesTaxRates;
+        var predicate = PredicateBuilder.True<CalriRixSalesTaxRate>();
+        if(sSearchFor.Length > 0)
+          predicate = predicate.And(s => s.TaxType == sSearchFor || s.ZipCode == sSearchFor);
+        var lsOrderItems = productsTable.Where(predicate);
+
+        double fPages = Convert.ToDouble(lsOrderItems.Count()) / Convert.ToDouble(iRowsCount);
+        int fPages2 = lsOrderItems.Count()/iRowsCount;
         if(!fPages.Equals(Convert.ToDouble(fPages2)))
           fPages2++;
         if((iCurrentPage+1) > fPages2)
           iCurrentPage = fPages2-1;
         if(iCurrentPage == -1)
           iCurrentPage = 0;
-
-        var productsTable = context.CalriRixSalesTaxRates;
-        var predicate = PredicateBuilder.True<CalriRixSalesTaxRate>();
-        if(sSearchFor.Length > 0)
-          predicate = predicate.And(s => s.TaxType == sSearchFor || s.ZipCode == sSearchFor);
-        var lsOrderItems = productsTable.Where(predicate);
                   
         int currentRecordIndex;
         currentRecordIndex = 0;

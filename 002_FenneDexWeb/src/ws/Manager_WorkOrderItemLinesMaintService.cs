@@ -35,8 +35,13 @@ namespace FenneDex.Web.ws
             {
                 ServersDataClassesDataContext db = new ServersDataClassesDataContext();
 
-                double iPageTotalNumber = Convert.ToDouble(db.CalriRixWorkOrderItemLines.Count()) / Convert.ToDouble(iRowsCount);
-                Int32 iTotal = db.CalriRixWorkOrderItemLines.Count() / iRowsCount;
+                var predicate = PredicateBuilder.True<CalriRixWorkOrderItemLine>();
+                if (sSearchFor.Length > 0)
+                    predicate = predicate.And(l => l.ProductName.Contains(sSearchFor));
+                var oCalriRixWorkOrderItemLinesRow = from records in db.CalriRixWorkOrderItemLines.Where(predicate) select records;
+
+                double iPageTotalNumber = Convert.ToDouble(oCalriRixWorkOrderItemLinesRow.Count()) / Convert.ToDouble(iRowsCount);
+                Int32 iTotal = oCalriRixWorkOrderItemLinesRow.Count() / iRowsCount;
                 if (!iPageTotalNumber.Equals(Convert.ToDouble(iTotal)))
                     iTotal += 1;
 
@@ -44,9 +49,6 @@ namespace FenneDex.Web.ws
                     iCurrentPage = iTotal - 1;
                 if (iCurrentPage == -1)
                     iCurrentPage = 0;
-
-                var predicate = PredicateBuilder.True<CalriRixWorkOrderItemLine>();
-                var oCalriRixWorkOrderItemLinesRow = from records in db.CalriRixWorkOrderItemLines.Where(predicate) select records;
 
                 Int32 iIndexCounter = 0;
                 oReturnValues.CalriRixWorkOrderItemLinesList = new List<CalriRixWorkOrderItemLine>();

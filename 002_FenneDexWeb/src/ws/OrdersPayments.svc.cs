@@ -21,17 +21,20 @@ namespace FenneDex.Web.ws
             {
                 ServersDataClassesDataContext db = new ServersDataClassesDataContext();
 
-                double dPages = Convert.ToDouble(db.CalriRixOrdersPayments.Count()) / Convert.ToDouble(iRowsCount);
-                int iPages = db.CalriRixOrdersPayments.Count() / iRowsCount;
+                Expression<Func<CalriRixOrdersPayment, bool>> predicate = PredicateBuilder.True<CalriRixOrdersPayment>();
+                if (sSearchFor.Length > 0)
+                    predicate = predicate.And(p => p.OrderID == GeneralTools.GetIntFromString(sSearchFor) ||
+                            p.Confirmation == sSearchFor);
+                IQueryable<CalriRixOrdersPayment> query = db.CalriRixOrdersPayments.Where(predicate);
+
+                double dPages = Convert.ToDouble(query.Count()) / Convert.ToDouble(iRowsCount);
+                int iPages = query.Count() / iRowsCount;
                 if (!dPages.Equals(Convert.ToDouble(iPages)))
                     iPages++;
                 if (iCurrentPage + 1 > iPages)
                     iCurrentPage = iPages - 1;
                 if (iCurrentPage == -1)
                     iCurrentPage = 0;
-
-                Expression<Func<CalriRixOrdersPayment, bool>> predicate = PredicateBuilder.True<CalriRixOrdersPayment>();
-                IQueryable<CalriRixOrdersPayment> query = db.CalriRixOrdersPayments.Where(predicate);
 
                 int iRowIndex = 0;
                 oResult.CalriRixOrdersPaymentsList = new List<CalriRixOrdersPayment>();
@@ -100,7 +103,7 @@ namespace FenneDex.Web.ws
                     oPayment.PaymentAccount = oCalriRixOrdersPaymentsRow.PaymentAccount;
                     oPayment.Confirmation = oCalriRixOrdersPaymentsRow.Confirmation;
                 }
-                else
+                else if (oCalriRixOrdersPaymentsRow != null)
                 {
                     oCalriRixOrdersPaymentsRow.OrderID = iOrderId;
                     db.CalriRixOrdersPayments.InsertOnSubmit(oCalriRixOrdersPaymentsRow);

@@ -82,7 +82,8 @@ namespace FenneDex.Web.ws
     }
 
     /// <summary>
-    /// Per-call sign-in for the services whose operations demand an authenticated principal
+    /// Per-call sign-in for the services (and the upload handler, FileReceiver.ashx) whose operations
+    /// demand an authenticated principal
     /// ([PrincipalPermission(SecurityAction.Demand, Authenticated = true)]), registered in
     /// web.config's httpModules. Mono's WCF does not build the user-name security that web.config's
     /// service behaviour implies, nor does Mono enforce declarative PrincipalPermission demands, so
@@ -104,7 +105,8 @@ namespace FenneDex.Web.ws
         private void OnAuthenticateRequest(object sender, EventArgs e)
         {
             HttpContext context = ((HttpApplication)sender).Context;
-            if (context.Request.HttpMethod != "POST" || !context.Request.Path.EndsWith(".svc", StringComparison.OrdinalIgnoreCase)
+            if (!(context.Request.HttpMethod == "POST" && context.Request.Path.EndsWith(".svc", StringComparison.OrdinalIgnoreCase)
+                    || context.Request.Path.EndsWith(".ashx", StringComparison.OrdinalIgnoreCase))
                 || !File.Exists(context.Request.PhysicalPath) || !DemandsSignIn(context.Request.PhysicalPath))
                 return;
 
@@ -129,12 +131,12 @@ namespace FenneDex.Web.ws
             }
         }
 
-        // The service class that the .svc names (in this, the site's assembly) demands a signed-in caller
-        // on its operations: the compiler keeps [PrincipalPermission] as declarative security (HasSecurity),
-        // not as an attribute. Not BuildManager.GetType: Mono's fails when several threads look up at once.
+        // The service class that the .svc names, or the handler class that the .ashx names (in this, the site's
+        // assembly), demands a signed-in caller on its operations: the compiler keeps [PrincipalPermission] as
+        // declarative security (HasSecurity), not as an attribute. Not BuildManager.GetType: Mono's fails when several threads look up at once.
         private static bool DemandsSignIn(string sSvcFile)
         {
-            string sService = Regex.Match(File.ReadAllText(sSvcFile), "Service=\"([^\"]+)\"").Groups[1].Value;
+            string sService = Regex.Match(File.ReadAllText(sSvcFile), "(?:Service|Class)=\"([^\"]+)\"").Groups[1].Value;
             return typeof(ServiceSignInModule).Assembly.GetType(sService, true).GetMethods().Any(m => (m.Attributes & MethodAttributes.HasSecurity) != 0);
         }
     }

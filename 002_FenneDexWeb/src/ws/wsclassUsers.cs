@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
+using FenneDex.Web.Common;
 
 namespace FenneDex.Web.ws
 {
@@ -23,8 +24,16 @@ Manager_Users_CalriRixUsersReturnList();
             {
                 FenneDex.Web.dbclass.ServersDataClassesDataContext oCalriRixUsers = new
 FenneDex.Web.dbclass.ServersDataClassesDataContext();
-                double iCountHolder = Convert.ToDouble(oCalriRixUsers.CalriRixUsers.Count()) / Convert.ToDouble(iRowsCount);
-                int iNumRows = oCalriRixUsers.CalriRixUsers.Count() / iRowsCount;
+                System.Linq.Expressions.Expression<Func<FenneDex.Web.dbclass.CalriRixUser, bool>>
+myWhereClause = FenneDex.Web.Common.PredicateBuilder.True<FenneDex.Web.dbclass.CalriRixUser>();
+                if (sSearchFor.Length > 0)
+                    myWhereClause = myWhereClause.And(u => u.Username.Contains(sSearchFor));
+
+                var oTestCalriRixUsersListHolder =
+oCalriRixUsers.CalriRixUsers.Where(myWhereClause);
+
+                double iCountHolder = Convert.ToDouble(oTestCalriRixUsersListHolder.Count()) / Convert.ToDouble(iRowsCount);
+                int iNumRows = oTestCalriRixUsersListHolder.Count() / iRowsCount;
                 if (!iCountHolder.Equals(Convert.ToDouble(iNumRows)))
                 {
                     iNumRows += 1;
@@ -39,12 +48,6 @@ FenneDex.Web.dbclass.ServersDataClassesDataContext();
                 {
                     iCurrentPage = 0;
                 }
-
-                System.Linq.Expressions.Expression<Func<FenneDex.Web.dbclass.CalriRixUser, bool>>
-myWhereClause = FenneDex.Web.Common.PredicateBuilder.True<FenneDex.Web.dbclass.CalriRixUser>();
-
-                var oTestCalriRixUsersListHolder =
-oCalriRixUsers.CalriRixUsers.Where(myWhereClause);
 
                 int iRowCounter = 0;
                 int iCurrentPageHolder;

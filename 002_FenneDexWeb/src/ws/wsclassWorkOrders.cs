@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
+using FenneDex.Web.Common;
 
 namespace FenneDex.Web.ws
 {
@@ -23,8 +24,17 @@ Manager_WorkOrders_CalriRixWorkOrderReturnList();
             {
                 FenneDex.Web.dbclass.ServersDataClassesDataContext oCalriRixWorkOrder = new
 FenneDex.Web.dbclass.ServersDataClassesDataContext();
-                double iCountHolder = Convert.ToDouble(oCalriRixWorkOrder.CalriRixWorkOrders.Count()) / Convert.ToDouble(iRowsCount);
-                int iNumRows = oCalriRixWorkOrder.CalriRixWorkOrders.Count() / iRowsCount;
+                System.Linq.Expressions.Expression<Func<FenneDex.Web.dbclass.CalriRixWorkOrder, bool>>
+myWhereClause = FenneDex.Web.Common.PredicateBuilder.True<FenneDex.Web.dbclass.CalriRixWorkOrder>();
+                if (sSearchFor.Length > 0)
+                    myWhereClause = myWhereClause.And(w => w.WorkOrderID == FenneDex.Web.Common.GeneralTools.GetIntFromString(sSearchFor) ||
+                        w.CustomerID == FenneDex.Web.Common.GeneralTools.GetIntFromString(sSearchFor));
+
+                var oTestCalriRixWorkOrderListHolder =
+oCalriRixWorkOrder.CalriRixWorkOrders.Where(myWhereClause);
+
+                double iCountHolder = Convert.ToDouble(oTestCalriRixWorkOrderListHolder.Count()) / Convert.ToDouble(iRowsCount);
+                int iNumRows = oTestCalriRixWorkOrderListHolder.Count() / iRowsCount;
                 if (!iCountHolder.Equals(Convert.ToDouble(iNumRows)))
                 {
                     iNumRows += 1;
@@ -39,12 +49,6 @@ FenneDex.Web.dbclass.ServersDataClassesDataContext();
                 {
                     iCurrentPage = 0;
                 }
-
-                System.Linq.Expressions.Expression<Func<FenneDex.Web.dbclass.CalriRixWorkOrder, bool>>
-myWhereClause = FenneDex.Web.Common.PredicateBuilder.True<FenneDex.Web.dbclass.CalriRixWorkOrder>();
-
-                var oTestCalriRixWorkOrderListHolder =
-oCalriRixWorkOrder.CalriRixWorkOrders.Where(myWhereClause);
 
                 int iRowCounter = 0;
                 int iCurrentPageHolder;

@@ -1,7 +1,7 @@
 // Stand-in for Telerik.Web.UI's grid (see RadControls.cs): ASP.NET's DataGrid (columns, templates,
 // paging), its page changes raised as PageIndexChanged, and a page-size choice under the pager
-// raising PageSizeChanged. A page index set after DataBind (as the shop's handlers do) is bound
-// before rendering, and an index past the last page shows the last page.
+// raising PageSizeChanged. A bound grid shows the page of its CurrentPageIndex at DataBind, and an
+// index past the last page shows the last page.
 using System;
 using System.Collections;
 using System.Web.UI;
@@ -55,7 +55,6 @@ namespace Telerik.Web.UI
     public class RadGrid : DataGrid, IPostBackEventHandler
     {
         private static readonly int[] PageSizes = { 5, 10, 20 };
-        private int boundPageIndex = -1;
 
         public new event GridPageChangedEventHandler PageIndexChanged;
         public event GridPageSizeChangedEventHandler PageSizeChanged;
@@ -73,7 +72,6 @@ namespace Telerik.Web.UI
                 int pageCount = Math.Max(1, (rows.Count + PageSize - 1) / PageSize);
                 if (CurrentPageIndex >= pageCount)
                     CurrentPageIndex = pageCount - 1;
-                boundPageIndex = CurrentPageIndex;
             }
             base.CreateControlHierarchy(useDataSource);
         }
@@ -82,13 +80,6 @@ namespace Telerik.Web.UI
         {
             if (PageIndexChanged != null)
                 PageIndexChanged(this, new GridPageChangedEventArgs(e.NewPageIndex));
-        }
-
-        protected override void OnPreRender(EventArgs e)
-        {
-            if (DataSource != null && boundPageIndex >= 0 && boundPageIndex != CurrentPageIndex)
-                DataBind();
-            base.OnPreRender(e);
         }
 
         public void RaisePostBackEvent(string eventArgument)
