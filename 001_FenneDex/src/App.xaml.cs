@@ -73,7 +73,7 @@ namespace FenneDex
 
         private void Application_UnhandledException(object sender, ApplicationUnhandledExceptionEventArgs e)
         {
-            // A failed service call surfaces here when a completion handler reads e.Result.
+            // An exception that no handler catches is shown here instead of ending the application.
             if (!System.Diagnostics.Debugger.IsAttached)
             {
                 e.Handled = true;

@@ -78,7 +78,7 @@ namespace FenneDex.Controls
             // Clear busy before the error check so a failed load does not leave the form locked;
             // on error the previous row stays bound.
             Manager_OrdersEditBusyIndicator.IsBusy = false;
-            if (e.Result.IErrorCode != 0)
+            if (e.Error != null || e.Result.IErrorCode != 0)
             {
                 MessageBox.Show("Error getting row");
                 return;
@@ -93,7 +93,8 @@ namespace FenneDex.Controls
         /// </summary>
         private void SetDataContexts(FenneDex.Manager_OrdersClientServRef.CalriRixOrder oCalriRixOrderRow)
         {
-            CalriRixOrderRow.OrderDate = System.DateTime.Now;
+            // Only a new order starts with today's dates; a loaded one keeps its own.
+            if (oCalriRixOrderRow.OrderID == 0) CalriRixOrderRow.OrderDate = System.DateTime.Now;
             OrderDatedatePicker.DataContext = oCalriRixOrderRow;
 
             CustomerIDTextBox.DataContext = oCalriRixOrderRow;
@@ -102,7 +103,7 @@ namespace FenneDex.Controls
 
             PaymentMethodIDTextBox.DataContext = oCalriRixOrderRow;
 
-            CalriRixOrderRow.WorkOrderValidDate = System.DateTime.Now;
+            if (oCalriRixOrderRow.OrderID == 0) CalriRixOrderRow.WorkOrderValidDate = System.DateTime.Now;
             WorkOrderValidDatedatePicker.DataContext = oCalriRixOrderRow;
 
             ShipToCustomerAddressIDTextBox.DataContext = oCalriRixOrderRow;
@@ -175,7 +176,7 @@ namespace FenneDex.Controls
         private void Manager_OrdersClientServRef_UpdateCalriRixOrdersRowCompleted(object sender, FenneDex.Manager_OrdersClientServRef.UpdateCalriRixOrdersRowCompletedEventArgs e)
         {
             Manager_OrdersEditBusyIndicator.IsBusy = false;
-            if (e.Result.IErrorCode != 0)
+            if (e.Error != null || e.Result.IErrorCode != 0)
             {
                 NoticeLabel.Content = "Update failed...";
             }
@@ -192,7 +193,7 @@ namespace FenneDex.Controls
             Manager_OrdersEditBusyIndicator.IsBusy = false;
             // Insert reports success by a nonzero identity, not by an error code; 0 means it
             // failed.
-            int iRowId = e.Result.ICalriRixOrdersIdentity;
+            int iRowId = e.Error != null ? 0 : e.Result.ICalriRixOrdersIdentity;
             if (iRowId == 0)
             {
                 NoticeLabel.Content = "Insert failed...";
@@ -209,6 +210,12 @@ namespace FenneDex.Controls
 
         private void Manager_OrdersClientServRef_DeleteRowCompleted(object sender, FenneDex.Manager_OrdersClientServRef.DeleteRowCompletedEventArgs e)
         {
+            Manager_OrdersEditBusyIndicator.IsBusy = false;
+            if (e.Error != null || e.Result.IErrorCode != 0)
+            {
+                NoticeLabel.Content = "Delete failed...";
+                return;
+            }
             // 0 means no row remains; the list reloads, then the dialog closes.
             if (RowUpdated != null) RowUpdated(0, null, null);
             if (Canceled != null) Canceled();

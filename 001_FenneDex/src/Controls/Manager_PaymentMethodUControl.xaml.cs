@@ -60,8 +60,8 @@ namespace FenneDex.Controls
         {
             // Cleared before the error check so the form is unlocked on failure as well.
             Manager_PaymentMethodEditBusyIndicator.IsBusy = false;
-            // On a nonzero error code the previously loaded row stays bound.
-            if (e.Result.IErrorCode != 0)
+            // On a failed call or a nonzero error code the previously loaded row stays bound.
+            if (e.Error != null || e.Result.IErrorCode != 0)
             {
                 MessageBox.Show("Error getting row");
                 return;
@@ -120,7 +120,7 @@ namespace FenneDex.Controls
         {
             // Listeners are notified only on success, with the current row's ID.
             Manager_PaymentMethodEditBusyIndicator.IsBusy = false;
-            if (e.Result.IErrorCode != 0)
+            if (e.Error != null || e.Result.IErrorCode != 0)
                 NoticeLabel.Content = "Update failed...";
             else
             {
@@ -134,7 +134,7 @@ namespace FenneDex.Controls
         {
             Manager_PaymentMethodEditBusyIndicator.IsBusy = false;
             // Insert failure is signalled by a returned identity of 0, not by an error code.
-            int id = e.Result.ICalriRixPaymentMethodIdentity;
+            int id = e.Error != null ? 0 : e.Result.ICalriRixPaymentMethodIdentity;
             if (id == 0)
                 NoticeLabel.Content = "Insert failed...";
             else

@@ -65,7 +65,7 @@ namespace FenneDex.Controls
         {
             // Cleared before the error check so the form is unlocked on failure as well.
             Manager_UsersEditBusyIndicator.IsBusy = false;
-            if (e.Result.IErrorCode != 0)
+            if (e.Error != null || e.Result.IErrorCode != 0)
             {
                 MessageBox.Show("Error getting row");
                 return;
@@ -125,7 +125,7 @@ namespace FenneDex.Controls
         void Manager_UsersClientServRef_UpdateCalriRixUsersRowCompleted(object sender, FenneDex.Manager_UsersClientServRef.UpdateCalriRixUsersRowCompletedEventArgs e)
         {
             Manager_UsersEditBusyIndicator.IsBusy = false;
-            if (e.Result.IErrorCode != 0)
+            if (e.Error != null || e.Result.IErrorCode != 0)
                 NoticeLabel.Content = "Update failed...";
             else
             {
@@ -139,7 +139,7 @@ namespace FenneDex.Controls
         {
             Manager_UsersEditBusyIndicator.IsBusy = false;
             // Insert failure is signalled by a returned identity of 0, not by an error code.
-            int id = e.Result.ICalriRixUsersIdentity;
+            int id = e.Error != null ? 0 : e.Result.ICalriRixUsersIdentity;
             if (id == 0)
                 NoticeLabel.Content = "Insert failed...";
             else

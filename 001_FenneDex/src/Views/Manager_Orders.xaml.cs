@@ -61,6 +61,12 @@ namespace FenneDex.Views
         private void Manager_OrdersClientServRef_GetCalriRixOrdersListCompleted(object sender, FenneDex.Manager_OrdersClientServRef.GetCalriRixOrdersListCompletedEventArgs e)
         {
             Manager_OrdersListBusyIndicator.IsBusy = false;
+            // A failed call (network fault, timeout) has no result to read.
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             // On error the server's description is shown and the grid keeps its previous rows.
             if (e.Result.IErrorCode != 0)
             {
