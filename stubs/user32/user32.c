@@ -3,9 +3,9 @@
  * so no message is ever waiting. Built with gcc into libuser32.so, which Package.exe.config maps
  * user32.dll to. */
 
-struct MSG { int hwnd, message, wParam, lParam, time, x, y; };
+struct MSG { void *hwnd; int message; void *wParam, *lParam; int time, x, y; };
 
-int PeekMessage(struct MSG *msg, int hwnd, int filterMin, int filterMax, int remove)
+int PeekMessage(struct MSG *msg, void *hwnd, int filterMin, int filterMax, int remove)
 {
 	return 0;
 }

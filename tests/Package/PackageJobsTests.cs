@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Package.LanneVik;
@@ -151,6 +152,13 @@ namespace FenneDex.Tests.Package
             executor.DatabaseProperties.Collate = "Latin1_General_CS_AS";
             executor.DatabaseProperties.RecoveryMode = "SIMPLE";
             executor.DatabaseProperties.CompatibilityLevel = 90;
+            // the Advanced form keeps the collations it is given, whatever the compatibility level
+            using (FormDatabaseProperties form = new FormDatabaseProperties(executor.DatabaseProperties, new[] { "Latin1_General_CS_AS", "Latin1_General_100_CI_AS_SC" }))
+            {
+                ComboBox collations = (ComboBox)form.Controls.Find("comboBoxCollation", true)[0];
+                Assert.Equal(new object[] { "<server default>", "Latin1_General_CS_AS", "Latin1_General_100_CI_AS_SC" }, collations.Items.Cast<object>());
+                Assert.Equal("Latin1_General_CS_AS", collations.SelectedItem);
+            }
 
             executor.Execute();
 

@@ -15,6 +15,7 @@ namespace Package.LanneVik
 			InitializeComponent();
 
 			m_DatabaseProperties = databaseProperties;
+			m_Collations = collations;
 
 			// With no list given, collations follow the version implied by the stored
 			// compatibility level. For example, 90 gives "SQL Server 2005" and then version 9.
@@ -33,9 +34,9 @@ namespace Package.LanneVik
 			textBoxDatabaseSize.Text = m_DatabaseProperties.DatabaseSize;
 			textBoxDatabaseLocation.Text = m_DatabaseProperties.DatabaseLocation;
 			textBoxLogLocation.Text = m_DatabaseProperties.LogLocation;
-            // Setting this text selects a list item and raises SelectedIndexChanged. That handler
-            // rebuilds the collation list for the chosen version, replacing the list filled above,
-            // so the collation must be set after this line.
+            // Setting this text selects a list item and raises SelectedIndexChanged. With no list
+            // given, that handler rebuilds the collation list for the chosen version, replacing the
+            // list filled above, so the collation must be set after this line.
             cmbCompatibitity.Text = GetTextFromCompatabilityLevel(m_DatabaseProperties.CompatibilityLevel);
 			comboBoxCollation.Text = GetTextFromCollationID(m_DatabaseProperties.Collate);
 		    // In a drop-down list, a collation that is not among the items leaves nothing
@@ -73,6 +74,7 @@ namespace Package.LanneVik
 		private System.ComponentModel.Container components = null;
 
 		DatabaseProperties m_DatabaseProperties = null;
+		string[] m_Collations = null;
 
 		void InitializeComponent()
 		{
@@ -433,6 +435,11 @@ namespace Package.LanneVik
 
 	    private void cmbCompatibitity_SelectedIndexChanged(object sender, EventArgs e)
 	    {
+	        // A list given by the caller stays, whatever the version.
+	        if ( null != m_Collations ) {
+	            return;
+	        }
+
 	        // Keep the current collation so it can be reselected if the new version's list still
 	        // holds it; otherwise the first item is selected. Items[0] assumes the list is not
 	        // empty.

@@ -249,12 +249,14 @@ namespace Package.LanneVik
 
 				IEnumerator enumerator = batches.GetEnumerator();
 				PackageResourceManager.SQLBatches.SQLBatchesEnumerator position = batches.BatchesEnumerator;
-				while ( enumerator.MoveNext() ) {
-					CheckCancel();
-					PackageResourceManager.SQLBatch batch = (PackageResourceManager.SQLBatch)enumerator.Current;
-					OnStatus(String.Format("Executing {0} {1} {2}", batches.CurrentLibrary, position.PackageName, position.BatchName),
-						batch.Index * 100 / batches.Count);
-					ExecuteSql(connection, batch.SQL, batches.CurrentLibrary, position.PackageName, position.BatchName);
+				using ( position ) {
+					while ( enumerator.MoveNext() ) {
+						CheckCancel();
+						PackageResourceManager.SQLBatch batch = (PackageResourceManager.SQLBatch)enumerator.Current;
+						OnStatus(String.Format("Executing {0} {1} {2}", batches.CurrentLibrary, position.PackageName, position.BatchName),
+							batch.Index * 100 / batches.Count);
+						ExecuteSql(connection, batch.SQL, batches.CurrentLibrary, position.PackageName, position.BatchName);
+					}
 				}
 
 				ExecuteSqlFile(connection, m_PostSqlFile);

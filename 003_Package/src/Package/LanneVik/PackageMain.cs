@@ -25,7 +25,7 @@ namespace Package.LanneVik {
 			}
 
 			// The work runs in its own AppDomain so that it can be unloaded afterwards. An
-			// exception is only shown, and the method then returns 0.
+			// exception is shown, and the method then returns -1.
 			try {
 				Evidence evidence = AppDomain.CurrentDomain.Evidence;
 				m_Domain = AppDomain.CreateDomain("WorkerDomain", evidence);
@@ -38,6 +38,7 @@ namespace Package.LanneVik {
 			}
 			catch ( Exception exc ) {
 				PackageUtils.ShowMsg(exc);
+				result = -1;
 			}
             return result;
 		}

@@ -97,7 +97,7 @@ namespace Package.LanneVik
 			//   same signature, without making it public to the outside
 			internal delegate void ChangeCurrentLibrary(string currentLibrary);
 
-			internal class SQLBatchesEnumerator : IEnumerator
+			internal class SQLBatchesEnumerator : IEnumerator, IDisposable
 			{
 				public string AssemblyName  {  get {return m_DllHandlerFront.AssemblyName;}  }
 				public string PackageName   {  get {return string.Format("Package{0}.resx", m_FileIndex);}  }
@@ -155,6 +155,12 @@ namespace Package.LanneVik
 					m_Index			= -1;
 					m_Current		= null;
 					m_DllHandlerFront = new DllHandlerFront(m_DllCount);
+				}
+
+				// Releases the library's resources and domain when enumeration stops early.
+				public void Dispose()
+				{
+					m_DllHandlerFront.Reset();
 				}
 
 			

@@ -113,16 +113,16 @@ namespace Package.LanneVik {
         
         [StructLayout( LayoutKind.Sequential )]
         private struct MSG {
-            public int hwnd;
+            public IntPtr hwnd;
             public int message;
-            public int wParam;
-            public int lParam;
+            public IntPtr wParam;
+            public IntPtr lParam;
             public int time;
             public int x;
             public int y;
         }
         [DllImport( "user32.dll" )]
-        private static extern bool PeekMessage( ref MSG lpMsg, int hWnd, int wMsgFilterMin, int wMsgFilterMax, int wRemoveMsg );
+        private static extern bool PeekMessage( ref MSG lpMsg, IntPtr hWnd, int wMsgFilterMin, int wMsgFilterMax, int wRemoveMsg );
         [DllImport( "user32.dll" )]
         private static extern bool TranslateMessage( ref MSG lpMsg );
         [DllImport( "user32.dll" )]
@@ -159,6 +159,11 @@ namespace Package.LanneVik {
 				if( components != null ) {
 
 					components.Dispose();
+				}
+				// Finished sets the event inside this lock.
+				lock( this ) {
+					if( m_FinishedEvent != null )
+						m_FinishedEvent.Close();
 				}
 			}
 			base.Dispose(disposing);
@@ -628,7 +633,10 @@ namespace Package.LanneVik {
 			m_LastStatusSender = null;
 			m_LastStatusArgs = null;
 			buttonCancel.Enabled = true;
-			m_FinishedEvent = new ManualResetEvent(false);
+			if ( m_FinishedEvent == null )
+				m_FinishedEvent = new ManualResetEvent(false);
+			else
+				m_FinishedEvent.Reset();
 			m_ProgressExecutor.Status += new ProgressStatusEventHandler(Update);
 
 			// Execute for defined time max
@@ -703,7 +711,7 @@ namespace Package.LanneVik {
 		private void ProcessPaintMessages() {
 
 			MSG msg = new MSG();
-			while ( PeekMessage(ref msg, 0, WM_PAINT, WM_PAINT, 0x0001/*PM_REMOVE*/) ) {
+			while ( PeekMessage(ref msg, IntPtr.Zero, WM_PAINT, WM_PAINT, 0x0001/*PM_REMOVE*/) ) {
 				TranslateMessage( ref msg );
 				DispatchMessage( ref msg );
 			}
@@ -711,7 +719,7 @@ namespace Package.LanneVik {
 		private void ProcessAllMessages() {
 
 			MSG msg = new MSG();
-			while ( PeekMessage(ref msg, 0, 0, 0, 0x0001/*PM_REMOVE*/) ) {
+			while ( PeekMessage(ref msg, IntPtr.Zero, 0, 0, 0x0001/*PM_REMOVE*/) ) {
 				TranslateMessage( ref msg );
 				DispatchMessage( ref msg );
 			}

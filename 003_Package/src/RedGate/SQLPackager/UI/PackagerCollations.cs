@@ -34,11 +34,11 @@ namespace RedGate.SQLPackager.UI
         {
             new Collation(),
             new Collation("Arabic", false),
-            new Collation("Dari", false),
+            new Collation(),
             new Collation("Chinese_Taiwan_Stroke", false),
             new Collation("Czech", false),
             new Collation("Danish_Norwegian", false),
-            new Collation("Yakut", false),
+            new Collation(),
             new Collation("Greek", false),
             new Collation("Latin1_General", false),
             new Collation("Traditional_Spanish", false),
@@ -47,10 +47,10 @@ namespace RedGate.SQLPackager.UI
             new Collation("Hebrew", false),
             new Collation("Hungarian", false),
             new Collation("Icelandic", false),
-            new Collation("Corsican", false),
+            new Collation(),
             new Collation("Japanese", false),
             new Collation("Korean_Wansung", false),
-            new Collation("Maori", false),
+            new Collation(),
             new Collation("Polish", false),
             new Collation("Romanian", false),
             new Collation("Cyrillic_General", false),
@@ -69,8 +69,8 @@ namespace RedGate.SQLPackager.UI
             new Collation("Hindi", false),
             new Collation(),
             new Collation("Chinese_PRC", false),
-            new Collation("Uighur", false),
-            new Collation("Breton", false),
+            new Collation(),
+            new Collation(),
             new Collation("Lithuanian_Classic", false),
             new Collation("Modern_Spanish", false),
             new Collation("German_PhoneBook", false),
@@ -160,7 +160,13 @@ namespace RedGate.SQLPackager.UI
             new Collation("Tamazight", false),
             new Collation("Nepali", false),
             new Collation("Azeri_Latin", false),
-            new Collation("Azeri_Cyrillic", false)
+            new Collation("Azeri_Cyrillic", false),
+            new Collation("Dari", false),
+            new Collation("Yakut", false),
+            new Collation("Corsican", false),
+            new Collation("Maori", false),
+            new Collation("Uighur", false),
+            new Collation("Breton", false)
         };
 
         /// <summary>
