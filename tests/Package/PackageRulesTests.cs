@@ -7,7 +7,7 @@ using Xunit;
 namespace FenneDex.Tests.Package
 {
     /// <summary>
-    /// The rules the package's jobs rest on: the command line, the batches across files and
+    /// The rules the package rests on: the command line, the batches across files and
     /// Store libraries, the SQL that creates the database, and a failing batch.
     /// </summary>
     [Collection("Package")]

@@ -11,11 +11,11 @@ using Xunit;
 namespace FenneDex.Tests.Package
 {
     /// <summary>
-    /// One test for each job of the package, against the SQL Server stand-in. The dialogs are
-    /// driven once as a user drives them; the other jobs fill a PackageExecutor as they fill it.
+    /// One test for each way the package is run, against the SQL Server stand-in. The dialogs are
+    /// driven once as a user drives them; the other tests fill a PackageExecutor as they fill it.
     /// </summary>
     [Collection("Package")]
-    public class PackageJobsTests
+    public class PackageTests
     {
         [Fact]
         public void InstallRunsEveryBatchOfThePackageIntoTheNewDatabase()
@@ -102,7 +102,7 @@ namespace FenneDex.Tests.Package
         }
 
         [Fact]
-        public void RetryRunsTheSameExecutorAgainOnceTheSignInIsMended()
+        public void RetryRunsTheSameExecutorAgainOnceTheSignInIsCorrected()
         {
             string database = PackageServer.NewDatabaseName();
             PackageExecutor executor = PackageServer.NewExecutor(database);
@@ -201,7 +201,7 @@ namespace FenneDex.Tests.Package
             args.Add("/presql:" + PackageServer.WriteSqlFile("CREATE TABLE Steps (Step int)\nGO\nINSERT INTO Steps (Step) VALUES (1)\n"));
             args.Add("/postsql:" + PackageServer.WriteSqlFile("INSERT INTO Steps (Step) SELECT MAX(Step) + 1 FROM Steps"));
 
-            Assert.Equal(0, new PackageApplication().DoWork(args.ToArray()));
+            Assert.Equal((int)PackageTypes.PACKAGEDIALOGRESULTS.OK, new PackageApplication().DoWork(args.ToArray()));
             Assert.Equal(2, Convert.ToInt32(PackageServer.Scalar(database, "SELECT MAX(Step) FROM Steps")));
         }
 
@@ -213,7 +213,7 @@ namespace FenneDex.Tests.Package
             Console.SetOut(output);
             try
             {
-                Assert.Equal(0, new PackageApplication().DoWork(new[] { "/?" }));
+                Assert.Equal((int)PackageTypes.PACKAGEDIALOGRESULTS.OK, new PackageApplication().DoWork(new[] { "/?" }));
             }
             finally
             {
@@ -233,7 +233,7 @@ namespace FenneDex.Tests.Package
 
             string output = PackageServer.RunPackage("PackageStore", args.ToArray());
 
-            Assert.StartsWith("0", output);
+            Assert.StartsWith(((int)PackageTypes.PACKAGEDIALOGRESULTS.OK).ToString(), output);
             Assert.Equal("Fennel seeds", PackageServer.Scalar(database, "SELECT Name FROM Product"));
         }
 
@@ -244,7 +244,7 @@ namespace FenneDex.Tests.Package
             List<string> args = new List<string>(PackageServer.SignIn(database));
             args.Add("/quiet");
 
-            Assert.Equal(0, PackageDomain.Run(domain => domain.DoWork(args.ToArray())));
+            Assert.Equal((int)PackageTypes.PACKAGEDIALOGRESULTS.OK, PackageDomain.Run(domain => domain.DoWork(args.ToArray())));
             Assert.Equal("Fennel seeds", PackageServer.Scalar(database, "SELECT Name FROM Product"));
         }
     }
