@@ -501,7 +501,7 @@ namespace Package.LanneVik
 			private Assembly			m_Assembly		 = null;
 			private ResourceSet			m_ResourceManager = null;
 
-            private int ii = 0;
+            private int m_CallCount = 0;
 
 			/// <summary>
 			/// Called again for every request; an unrecognised ACTION does nothing and leaves any
@@ -514,7 +514,7 @@ namespace Package.LanneVik
 					m_DllHandlerBack = new DllHandlerBack();
 				}
 
-				m_DllHandlerBack.ii++;
+				m_DllHandlerBack.m_CallCount++;
 
                 string action = (string)AppDomain.CurrentDomain.GetData("ACTION");
 				switch(action)
