@@ -55,8 +55,7 @@ public class ShopDefault : System.Web.UI.Page
 
   private void LoadPanelTreeView(RadPanelItem treeViewItem, int iParentId)
   {
-    var categoryTable = CategoriesTable;
-    foreach (var obj in categoryTable.Where(p => p.ParentCategoryID == iParentId).OrderBy(p => p.CategoryName))
+    foreach (var obj in CategoriesTable.Where(p => p.ParentCategoryID == iParentId).OrderBy(p => p.CategoryName))
     {
       RadPanelItem node = new RadPanelItem();
       node.Text = obj.CategoryName;

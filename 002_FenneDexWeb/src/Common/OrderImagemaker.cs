@@ -80,63 +80,63 @@ namespace FenneDex.Web.Common
                         StringFormat sf = new StringFormat();
                         FontStyle fBold = FontStyle.Bold;
 
-                        ImageLib.AddText(g, "Harbor Parts Co", (int)30, (int)20, 30, FontStyle.Bold, StringFormatFlags.NoWrap);
-                        ImageLib.AddText(g, "Order Number:", (int)900, (int)30, 25, FontStyle.Bold, StringFormatFlags.NoWrap);
-                        ImageLib.AddText(g, "Date:", (int)1013, (int)65, 25, FontStyle.Bold, StringFormatFlags.NoWrap);
-                        ImageLib.AddText(g, "SO00000007", (int)1085, (int)30, 25, FontStyle.Regular, StringFormatFlags.NoWrap);
-                        ImageLib.AddText(g, "07/07/2010", (int)1085, (int)65, 25, FontStyle.Regular, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "Harbor Parts Co", 30, 20, 30, FontStyle.Bold, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "Order Number:", 900, 30, 25, FontStyle.Bold, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "Date:", 1013, 65, 25, FontStyle.Bold, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "SO00000007", 1085, 30, 25, FontStyle.Regular, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "07/07/2010", 1085, 65, 25, FontStyle.Regular, StringFormatFlags.NoWrap);
 
-                        ImageLib.AddText(g, "100 Sample Street", (int)30, (int)60, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
-                        ImageLib.AddText(g, "Springfield, State 00000", (int)30, (int)85, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
-                        ImageLib.AddText(g, "Phone: 555.555.0100 Fax: 555.555.0101", (int)30, (int)110, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "100 Sample Street", 30, 60, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "Springfield, State 00000", 30, 85, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "Phone: 555.555.0100 Fax: 555.555.0101", 30, 110, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
 
-                        ImageLib.AddText(g, "Customer #:", (int)930, (int)100, 25, FontStyle.Bold, StringFormatFlags.NoWrap);
-                        ImageLib.AddText(g, "CU004854", (int)1085, (int)100, 25, FontStyle.Regular, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "Customer #:", 930, 100, 25, FontStyle.Bold, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "CU004854", 1085, 100, 25, FontStyle.Regular, StringFormatFlags.NoWrap);
 
-                        ImageLib.AddText(g, "SOLD TO:", (int)30, (int)150, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
-                        ImageLib.AddText(g, "John Sample", (int)30, (int)175, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
-                        ImageLib.AddText(g, "200 Sample Court", (int)30, (int)200, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
-                        ImageLib.AddText(g, "Springfield", (int)30, (int)225, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
-                        ImageLib.AddText(g, "555-555-0102", (int)30, (int)250, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "SOLD TO:", 30, 150, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "John Sample", 30, 175, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "200 Sample Court", 30, 200, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "Springfield", 30, 225, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "555-555-0102", 30, 250, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
 
-                        ImageLib.AddText(g, "SHIP TO:", (int)500, (int)150, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
-                        ImageLib.AddText(g, "John Sample", (int)500, (int)175, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
-                        ImageLib.AddText(g, "200 Sample Court", (int)500, (int)200, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
-                        ImageLib.AddText(g, "Springfield", (int)500, (int)225, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "SHIP TO:", 500, 150, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "John Sample", 500, 175, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "200 Sample Court", 500, 200, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "Springfield", 500, 225, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
 
-                        ImageLib.AddText(g, "SHIP VIA:", (int)50, (int)325, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
-                        ImageLib.AddText(g, "UPS Ground", (int)50, (int)350, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "SHIP VIA:", 50, 325, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "UPS Ground", 50, 350, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
 
-                        ImageLib.AddText(g, "F.O.B.", (int)500, (int)325, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "F.O.B.", 500, 325, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
 
-                        ImageLib.AddText(g, "TERMS", (int)750, (int)325, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "TERMS", 750, 325, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
 
-                        ImageLib.AddText(g, "ITEM NUMBER", (int)50, (int)385, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
-                        ImageLib.AddText(g, "QUANTITY", (int)470, (int)385, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
-                        ImageLib.AddText(g, "PRICE", (int)700, (int)385, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
-                        ImageLib.AddText(g, "AMOUNT", (int)950, (int)385, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "ITEM NUMBER", 50, 385, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "QUANTITY", 470, 385, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "PRICE", 700, 385, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "AMOUNT", 950, 385, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
 
-                        ImageLib.AddText(g, "Garmin GPS", (int)50, (int)430, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
-                        ImageLib.AddText(g, "2", (int)500, (int)430, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
-                        ImageLib.AddText(g, "$1,500.00", (int)700, (int)430, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
-                        ImageLib.AddText(g, "$3,000.00", (int)1000, (int)430, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "Garmin GPS", 50, 430, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "2", 500, 430, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "$1,500.00", 700, 430, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "$3,000.00", 1000, 430, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
 
-                        ImageLib.AddText(g, "Garmin Cables", (int)50, (int)460, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "Garmin Cables", 50, 460, 20, FontStyle.Regular, StringFormatFlags.NoWrap);
 
-                        ImageLib.AddText(g, "Net Order:", (int)950, (int)1130, 25, FontStyle.Bold, StringFormatFlags.NoWrap);
-                        ImageLib.AddText(g, "$3,000.00", (int)1100, (int)1130, 25, FontStyle.Bold, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "Net Order:", 950, 1130, 25, FontStyle.Bold, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "$3,000.00", 1100, 1130, 25, FontStyle.Bold, StringFormatFlags.NoWrap);
 
-                        ImageLib.AddText(g, "Freight:", (int)982, (int)1170, 25, FontStyle.Bold, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "Freight:", 982, 1170, 25, FontStyle.Bold, StringFormatFlags.NoWrap);
 
-                        ImageLib.AddText(g, "Sales Tax:", (int)945, (int)1210, 25, FontStyle.Bold, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "Sales Tax:", 945, 1210, 25, FontStyle.Bold, StringFormatFlags.NoWrap);
 
-                        ImageLib.AddText(g, "Order Total:", (int)918, (int)1245, 27, FontStyle.Bold, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "Order Total:", 918, 1245, 27, FontStyle.Bold, StringFormatFlags.NoWrap);
 
-                        ImageLib.AddText(g, "$150.00", (int)1122, (int)1170, 27, FontStyle.Regular, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "$150.00", 1122, 1170, 27, FontStyle.Regular, StringFormatFlags.NoWrap);
 
-                        ImageLib.AddText(g, "$100.00", (int)1122, (int)1210, 27, FontStyle.Regular, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "$100.00", 1122, 1210, 27, FontStyle.Regular, StringFormatFlags.NoWrap);
 
-                        ImageLib.AddText(g, "$3,250.00", (int)1083, (int)1245, 30, FontStyle.Bold, StringFormatFlags.NoWrap);
+                        ImageLib.AddText(g, "$3,250.00", 1083, 1245, 30, FontStyle.Bold, StringFormatFlags.NoWrap);
 
                         using (MemoryStream ms = new MemoryStream())
                         {

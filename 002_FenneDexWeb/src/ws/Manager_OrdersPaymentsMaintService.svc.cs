@@ -110,8 +110,8 @@ namespace FenneDex.Web.ws
                 }
 
                 CalriRixOrder oOrder = db.CalriRixOrders.Single(o => o.OrderID == iOrderId);
-                oOrder.OrderStatusID = new int?(iStatusId);
-                oOrder.OrderStatus = db.ufnGetSalesOrderStatusText(new int?(iStatusId));
+                oOrder.OrderStatusID = iStatusId;
+                oOrder.OrderStatus = db.ufnGetSalesOrderStatusText(iStatusId);
                 db.SubmitChanges();
             }
             catch (Exception ex)
@@ -133,8 +133,8 @@ namespace FenneDex.Web.ws
             {
                 ServersDataClassesDataContext db = new ServersDataClassesDataContext();
                 CalriRixOrder oOrder = db.CalriRixOrders.Single(o => o.OrderID == iOrderId);
-                oOrder.OrderStatusID = new int?(iStatusId);
-                oOrder.OrderStatus = db.ufnGetSalesOrderStatusText(new int?(iStatusId));
+                oOrder.OrderStatusID = iStatusId;
+                oOrder.OrderStatus = db.ufnGetSalesOrderStatusText(iStatusId);
                 db.SubmitChanges();
             }
             catch (Exception ex)
@@ -200,7 +200,7 @@ namespace FenneDex.Web.ws
             {
                 Manager_OrdersPayments_StatusItem oItem = new Manager_OrdersPayments_StatusItem();
                 oItem.iStatusCode = iStatus;
-                oItem.sStatusName = db.ufnGetSalesOrderStatusText(new int?(iStatus));
+                oItem.sStatusName = db.ufnGetSalesOrderStatusText(iStatus);
                 oResult.OrderStatus.Add(oItem);
             }
             return oResult;

@@ -60,7 +60,7 @@ namespace FenneDex.Web.ws
             }
             catch (Exception ex)
             {
-                returnResult.IErrorCode = 1;
+                returnResult.IErrorCode = (int)Manager_ErrorCode.GeneralError;
                 returnResult.SErrorDescription = "Error getting CalriRixProdTransactionHistory list";
                 ErrorHandler errorHandler = new ErrorHandler();
                 errorHandler.LogEntry(ex.Message, EventLogEntryType.Error);

@@ -140,13 +140,11 @@ namespace FenneDex.Web.ws
 
         public byte[] GetByteFromFile(string FileName)
         {
-            MemoryStream ms=new MemoryStream();
             FileStream fs=new FileStream(FileName, FileMode.Open, FileAccess.Read);
             byte[] fsbytes = new byte[fs.Length];
             fs.Read(fsbytes, 0, fsbytes.Length);
             fs.Close();
             fs.Dispose();
-            ms.Dispose();            
             return fsbytes;
         }
     }

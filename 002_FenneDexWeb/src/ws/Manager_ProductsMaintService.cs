@@ -47,7 +47,7 @@ namespace FenneDex.Web.ws
 
                 //  Get total rows  
                 double dCountOfPagesOrg = Convert.ToDouble(dsCalriRixProductList.Count()) / Convert.ToDouble(iRowsCount);
-                int iCountOfPages = (int)dsCalriRixProductList.Count()/ iRowsCount;
+                int iCountOfPages = dsCalriRixProductList.Count()/ iRowsCount;
                 if (!dCountOfPagesOrg.Equals(Convert.ToDouble(iCountOfPages)))
                 {
                     iCountOfPages = iCountOfPages + 1;
