@@ -40,24 +40,24 @@ namespace FenneDex.Web
             else
                 return;
 
-            ServersDataClassesDataContext vConnectionString;
+            ServersDataClassesDataContext vDataContext;
             IQueryable<CalriRixOrder> vSelectCommand;
 
             vOrderNumber = "";
-            vConnectionString = new ServersDataClassesDataContext();
-            vCustomerRow = vConnectionString.CalriRixCustomers.Single(c => c.EmailAddress == sUserName);
+            vDataContext = new ServersDataClassesDataContext();
+            vCustomerRow = vDataContext.CalriRixCustomers.Single(c => c.EmailAddress == sUserName);
 
             if (Request.QueryString["OrderNumber"] != null && Request.QueryString["OrderNumber"].Length > 0)
             {
                 string sOrderNumber = Request.QueryString["OrderNumber"].ToString();
-                if (vConnectionString.CalriRixOrders.Where(o => o.OrderNumber == sOrderNumber && o.CustomerID == vCustomerRow.CustomerID).Count() > 0)
+                if (vDataContext.CalriRixOrders.Where(o => o.OrderNumber == sOrderNumber && o.CustomerID == vCustomerRow.CustomerID).Count() > 0)
                 {
                     vOrderNumber = sOrderNumber;
                 }                    
             }
             else
             {
-                vSelectCommand = vConnectionString.CalriRixOrders.Where(o => o.CustomerID == vCustomerRow.CustomerID);
+                vSelectCommand = vDataContext.CalriRixOrders.Where(o => o.CustomerID == vCustomerRow.CustomerID);
                 if (vSelectCommand.Count() > 0)
                 {
                     vOrderRow = vSelectCommand.Take(1).Single();
@@ -66,7 +66,7 @@ namespace FenneDex.Web
             }
 
             #region Order refferals
-            IOrderedQueryable<CalriRixOrder> vSelectCommand3 = vConnectionString.CalriRixOrders.Where(o => o.CustomerID == vCustomerRow.CustomerID).OrderByDescending(f => f.OrderDate);
+            IOrderedQueryable<CalriRixOrder> vSelectCommand3 = vDataContext.CalriRixOrders.Where(o => o.CustomerID == vCustomerRow.CustomerID).OrderByDescending(f => f.OrderDate);
             RadPanelItem root = new RadPanelItem();
             root.Text = "Resent Orders";
             root.Value = "";

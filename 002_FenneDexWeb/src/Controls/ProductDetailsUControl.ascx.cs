@@ -58,12 +58,12 @@ namespace FenneDex.Web.Controls
 
             //build the image names array list
             string[] ImageDataNames = new string[ImgFilePath.Count()];
-            int iOuterImgtransportCount = 0;
+            int iImgCount = 0;
             foreach (string fileName in ImgFilePath)
             {
                 FileInfo fInfo = new FileInfo(fileName);
-                ImageDataNames[iOuterImgtransportCount] = "/" + CalriRixProducts.ProductID.ToString() + "/" + fInfo.Name;
-                iOuterImgtransportCount++;
+                ImageDataNames[iImgCount] = "/" + CalriRixProducts.ProductID.ToString() + "/" + fInfo.Name;
+                iImgCount++;
             }
 
 

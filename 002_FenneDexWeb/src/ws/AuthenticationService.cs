@@ -15,7 +15,7 @@ namespace FenneDex.Web.ws
         {
             Login_ReturnResults vResults;
             ErrorHandler             ErrorLogging;
-            ServersDataClassesDataContext ConnectionString;
+            ServersDataClassesDataContext vDataContext;
             int icount;
             CalriRixUser vUser;
 
@@ -40,12 +40,12 @@ namespace FenneDex.Web.ws
             {
                 try
                 {
-                    ConnectionString = new ServersDataClassesDataContext();
-                    icount = ConnectionString.CalriRixUsers.Where(u => u.Username == sUserName).Count();
+                    vDataContext = new ServersDataClassesDataContext();
+                    icount = vDataContext.CalriRixUsers.Where(u => u.Username == sUserName).Count();
 
                     if (icount > 0)
                     {
-                        vUser  = ConnectionString.CalriRixUsers.Where(u => u.Username == sUserName).Single();
+                        vUser  = vDataContext.CalriRixUsers.Where(u => u.Username == sUserName).Single();
                         if (vUser.Lockout.Value)
                         {
                             ErrorLogging.LogEntry("Login failed, account lockout. for user " + sUserName, System.Diagnostics.EventLogEntryType.Error);
@@ -65,7 +65,7 @@ namespace FenneDex.Web.ws
                                 vResults.SErrorDescription = "Login failed, account lockout.";
                             }
                             ErrorLogging.LogEntry(vResults.SErrorDescription + " for user " + sUserName, System.Diagnostics.EventLogEntryType.Error);
-                            ConnectionString.SubmitChanges();
+                            vDataContext.SubmitChanges();
                         }
                         else
                         {
@@ -74,7 +74,7 @@ namespace FenneDex.Web.ws
                             vResults.SErrorDescription = "Authentication successful.";
                             vResults.IsAdmin = vUser.IsAdmin.Value;
                             vUser.LoginsFailedCount = 0;
-                            ConnectionString.SubmitChanges();
+                            vDataContext.SubmitChanges();
                         }
                     }
                     else

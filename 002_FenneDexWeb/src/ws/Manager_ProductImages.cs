@@ -20,7 +20,7 @@ namespace FenneDex.Web.ws
             string sFile = string.Empty;
             FileInfo vFileInfo;
             Manager_ProductImage vMgr_ProductImage;
-            Common.ErrorHandler IL;
+            Common.ErrorHandler ErrorLogging;
 
             try
             {               
@@ -46,8 +46,8 @@ namespace FenneDex.Web.ws
             {
                 vResults.IErrorCode = 1;
                 vResults.SErrorDescription = "Error getting files";
-                IL = new Common.ErrorHandler();
-                IL.LogEntry(e.Message, System.Diagnostics.EventLogEntryType.Error);
+                ErrorLogging = new Common.ErrorHandler();
+                ErrorLogging.LogEntry(e.Message, System.Diagnostics.EventLogEntryType.Error);
             }
 
             return vResults;
@@ -63,7 +63,7 @@ namespace FenneDex.Web.ws
             string sFile = string.Empty;
             FileInfo vFileInfo;
             Manager_ProductImage vMgr_ProductImage;
-            Common.ErrorHandler IL;
+            Common.ErrorHandler ErrorLogging;
 
             try
             {
@@ -94,8 +94,8 @@ namespace FenneDex.Web.ws
             {
                 vResults.IErrorCode = 1;
                 vResults.SErrorDescription = "Error getting files";
-                IL = new Common.ErrorHandler();
-                IL.LogEntry(e.Message, System.Diagnostics.EventLogEntryType.Error);
+                ErrorLogging = new Common.ErrorHandler();
+                ErrorLogging.LogEntry(e.Message, System.Diagnostics.EventLogEntryType.Error);
             }
 
             return vResults;
@@ -108,7 +108,7 @@ namespace FenneDex.Web.ws
             string sDir = string.Empty;
             string[] vFiles;
             string sFile = string.Empty;            
-            Common.ErrorHandler IL;
+            Common.ErrorHandler ErrorLogging;
 
             try
             {
@@ -131,8 +131,8 @@ namespace FenneDex.Web.ws
             {
                 vResults.IErrorCode = 1;
                 vResults.SErrorDescription = "Error getting files bytes";
-                IL = new Common.ErrorHandler();
-                IL.LogEntry(e.Message, System.Diagnostics.EventLogEntryType.Error);
+                ErrorLogging = new Common.ErrorHandler();
+                ErrorLogging.LogEntry(e.Message, System.Diagnostics.EventLogEntryType.Error);
             }
 
             return vResults;

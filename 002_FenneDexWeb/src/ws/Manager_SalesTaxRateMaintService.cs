@@ -31,14 +31,13 @@ namespace FenneDex.Web.ws
       r = new Manager_SalesTaxRate_CalriRixSalesTaxRateReturnList();
       try {
         ServersDataClassesDataContext context = new ServersDataClassesDataContext();
-        var productsTable = context.CalriRixSalesTaxRates;
         var predicate = PredicateBuilder.True<CalriRixSalesTaxRate>();
         if(sSearchFor.Length > 0)
           predicate = predicate.And(s => s.TaxType == sSearchFor || s.ZipCode == sSearchFor);
-        var lsOrderItems = productsTable.Where(predicate);
+        var lsTaxRates = context.CalriRixSalesTaxRates.Where(predicate);
 
-        double fPages = Convert.ToDouble(lsOrderItems.Count()) / Convert.ToDouble(iRowsCount);
-        int fPages2 = lsOrderItems.Count()/iRowsCount;
+        double fPages = Convert.ToDouble(lsTaxRates.Count()) / Convert.ToDouble(iRowsCount);
+        int fPages2 = lsTaxRates.Count()/iRowsCount;
         if(!fPages.Equals(Convert.ToDouble(fPages2)))
           fPages2++;
         if((iCurrentPage+1) > fPages2)
@@ -49,7 +48,7 @@ namespace FenneDex.Web.ws
         int currentRecordIndex;
         currentRecordIndex = 0;
         r.CalriRixSalesTaxRateList = new List<CalriRixSalesTaxRate>();
-        foreach (var item in lsOrderItems)
+        foreach (var item in lsTaxRates)
         {
           int iCurrentPageCalc = currentRecordIndex / iRowsCount;
           if(iCurrentPageCalc == iCurrentPage)
@@ -79,8 +78,7 @@ namespace FenneDex.Web.ws
       r.IErrorCode = 0;
       try {
         ServersDataClassesDataContext context = new ServersDataClassesDataContext();
-        var productsTable = context.CalriRixSalesTaxRates;
-        var CalriRixSalesTaxRateRow = productsTable.Single(s => s.SalesTaxRateID == iCalriRixSalesTaxRatePKID);
+        var CalriRixSalesTaxRateRow = context.CalriRixSalesTaxRates.Single(s => s.SalesTaxRateID == iCalriRixSalesTaxRatePKID);
         r.CalriRixSalesTaxRateRow = CalriRixSalesTaxRateRow;
         
       }
@@ -100,8 +98,7 @@ namespace FenneDex.Web.ws
       r.IErrorCode = 0;
       try {
         ServersDataClassesDataContext context = new ServersDataClassesDataContext();
-        var productsTable = context.CalriRixSalesTaxRates;
-        var CalriRixSalesTaxRateRow = productsTable.Single(s => s.SalesTaxRateID == oCalriRixSalesTaxRateRow.SalesTaxRateID);
+        var CalriRixSalesTaxRateRow = context.CalriRixSalesTaxRates.Single(s => s.SalesTaxRateID == oCalriRixSalesTaxRateRow.SalesTaxRateID);
         
         CalriRixSalesTaxRateRow.TaxType = oCalriRixSalesTaxRateRow.TaxType;
         CalriRixSalesTaxRateRow.ZipCode = oCalriRixSalesTaxRateRow.ZipCode;

@@ -70,8 +70,8 @@ namespace FenneDex.Web.ws
             {
                 oReturnValues.IErrorCode = 1;
                 oReturnValues.SErrorDescription = "Error getting CalriRixWorkOrderItemLines list";
-                ErrorHandler ex = new ErrorHandler();
-                ex.LogEntry(e.Message, EventLogEntryType.Error);
+                ErrorHandler oErrorHandler = new ErrorHandler();
+                oErrorHandler.LogEntry(e.Message, EventLogEntryType.Error);
                 return oReturnValues;
             }
         }
@@ -97,8 +97,8 @@ namespace FenneDex.Web.ws
             {
                 oReturnValues.IErrorCode = 1;
                 oReturnValues.SErrorDescription = "Error getting CalriRixWorkOrderItemLines record";
-                ErrorHandler ex = new ErrorHandler();
-                ex.LogEntry(e.Message, EventLogEntryType.Error);
+                ErrorHandler oErrorHandler = new ErrorHandler();
+                oErrorHandler.LogEntry(e.Message, EventLogEntryType.Error);
             }
             return oReturnValues;
         }
@@ -130,8 +130,8 @@ namespace FenneDex.Web.ws
             {
                 oReturnValues.IErrorCode = 1;
                 oReturnValues.SErrorDescription = "Error updating CalriRixWorkOrderItemLines";
-                ErrorHandler ex = new ErrorHandler();
-                ex.LogEntry(e.Message, EventLogEntryType.Error);
+                ErrorHandler oErrorHandler = new ErrorHandler();
+                oErrorHandler.LogEntry(e.Message, EventLogEntryType.Error);
             }
             return oReturnValues;
         }
@@ -159,8 +159,8 @@ namespace FenneDex.Web.ws
             {
                 oReturnValues.IErrorCode = 1;
                 oReturnValues.SErrorDescription = "Error Inserting CalriRixWorkOrderItemLines Record";
-                ErrorHandler ex = new ErrorHandler();
-                ex.LogEntry(e.Message, EventLogEntryType.Error);
+                ErrorHandler oErrorHandler = new ErrorHandler();
+                oErrorHandler.LogEntry(e.Message, EventLogEntryType.Error);
             }
             return oReturnValues;
         }
@@ -186,8 +186,8 @@ namespace FenneDex.Web.ws
             {
                 oReturnValues.IErrorCode = 1;
                 oReturnValues.SErrorDescription = "Error deleting Record.";
-                ErrorHandler ex = new ErrorHandler();
-                ex.LogEntry(e.Message, EventLogEntryType.Error);
+                ErrorHandler oErrorHandler = new ErrorHandler();
+                oErrorHandler.LogEntry(e.Message, EventLogEntryType.Error);
             }
             return oReturnValues;
         }
