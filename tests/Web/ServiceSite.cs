@@ -10,7 +10,7 @@ using Xunit;
 namespace FenneDex.Tests.Web
 {
     /// <summary>
-    /// The web site as .ci/run starts it (FENNEDEX_SITE_URL, http://127.0.0.1:8080/): a channel to
+    /// The web site as test.sh starts it (FENNEDEX_SITE_URL, http://127.0.0.1:8080/): a channel to
     /// one of its services (ws/&lt;name&gt;.svc) over the server's own contract, with the binding the
     /// services are hosted with (binary messages over HTTP) and a back-office user's name and
     /// password, as the client's proxies send them.

@@ -7,7 +7,7 @@ using FenneDex.Web.dbclass;
 namespace FenneDex.Tests.Web
 {
     /// <summary>
-    /// The shop's database on the SQL Server stand-in that .ci/run starts (FENNEDEX_SQL_PORT, 1433),
+    /// The shop's database on the SQL Server stand-in that test.sh starts (FENNEDEX_SQL_PORT, 1433),
     /// installed by the package. The site's own code opens it by the connection string
     /// silverlightshopConnectionString of its config, which this puts in the tests' configuration
     /// (Mono lets it be changed while running).
