@@ -46,20 +46,6 @@ namespace FenneDex.Manager_ShipMethodsClientServRef {
         private System.ServiceModel.ClientBase<IManager_ShipMethodsMaintService>.EndOperationDelegate onEndCloseDelegate;
         
         private System.Threading.SendOrPostCallback onCloseCompletedDelegate;
-
-        private System.EventHandler<GetCalriRixShipMethodListCompletedEventArgs> getCalriRixShipMethodListCompletedHandler;
-
-        private System.EventHandler<GetCalriRixShipMethodRowCompletedEventArgs> getCalriRixShipMethodRowCompletedHandler;
-
-        private System.EventHandler<UpdateCalriRixShipMethodRowCompletedEventArgs> updateCalriRixShipMethodRowCompletedHandler;
-
-        private System.EventHandler<InsertNewCalriRixShipMethodRowCompletedEventArgs> insertNewCalriRixShipMethodRowCompletedHandler;
-
-        private System.EventHandler<DeleteRowCompletedEventArgs> deleteRowCompletedHandler;
-
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> openCompletedHandler;
-
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> closeCompletedHandler;
         
         public Manager_ShipMethodsMaintServiceClient() {
         }
@@ -102,166 +88,19 @@ namespace FenneDex.Manager_ShipMethodsClientServRef {
             }
         }
         
-        public event System.EventHandler<GetCalriRixShipMethodListCompletedEventArgs> GetCalriRixShipMethodListCompleted {
-            add {
-                System.EventHandler<GetCalriRixShipMethodListCompletedEventArgs> handler = this.getCalriRixShipMethodListCompletedHandler;
-                System.EventHandler<GetCalriRixShipMethodListCompletedEventArgs> comparand;
-                do {
-                    comparand = handler;
-                    System.EventHandler<GetCalriRixShipMethodListCompletedEventArgs> inValue = ((System.EventHandler<GetCalriRixShipMethodListCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.getCalriRixShipMethodListCompletedHandler, inValue, comparand);
-                }
-                        while ((handler != comparand));
-            }
-            remove {
-                System.EventHandler<GetCalriRixShipMethodListCompletedEventArgs> handler = this.getCalriRixShipMethodListCompletedHandler;
-                System.EventHandler<GetCalriRixShipMethodListCompletedEventArgs> comparand;
-                do {
-                    comparand = handler;
-                    System.EventHandler<GetCalriRixShipMethodListCompletedEventArgs> inValue = ((System.EventHandler<GetCalriRixShipMethodListCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.getCalriRixShipMethodListCompletedHandler, inValue, comparand);
-                }
-                        while ((handler != comparand));
-            }
-        }
+        public event System.EventHandler<GetCalriRixShipMethodListCompletedEventArgs> GetCalriRixShipMethodListCompleted;
         
-        public event System.EventHandler<GetCalriRixShipMethodRowCompletedEventArgs> GetCalriRixShipMethodRowCompleted {
-            add {
-                System.EventHandler<GetCalriRixShipMethodRowCompletedEventArgs> handler = this.getCalriRixShipMethodRowCompletedHandler;
-                System.EventHandler<GetCalriRixShipMethodRowCompletedEventArgs> comparand;
-                do {
-                    comparand = handler;
-                    System.EventHandler<GetCalriRixShipMethodRowCompletedEventArgs> inValue = ((System.EventHandler<GetCalriRixShipMethodRowCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.getCalriRixShipMethodRowCompletedHandler, inValue, comparand);
-                }
-                        while ((handler != comparand));
-            }
-            remove {
-                System.EventHandler<GetCalriRixShipMethodRowCompletedEventArgs> handler = this.getCalriRixShipMethodRowCompletedHandler;
-                System.EventHandler<GetCalriRixShipMethodRowCompletedEventArgs> comparand;
-                do {
-                    comparand = handler;
-                    System.EventHandler<GetCalriRixShipMethodRowCompletedEventArgs> inValue = ((System.EventHandler<GetCalriRixShipMethodRowCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.getCalriRixShipMethodRowCompletedHandler, inValue, comparand);
-                }
-                        while ((handler != comparand));
-            }
-        }
+        public event System.EventHandler<GetCalriRixShipMethodRowCompletedEventArgs> GetCalriRixShipMethodRowCompleted;
         
-        public event System.EventHandler<UpdateCalriRixShipMethodRowCompletedEventArgs> UpdateCalriRixShipMethodRowCompleted {
-            add {
-                System.EventHandler<UpdateCalriRixShipMethodRowCompletedEventArgs> handler = this.updateCalriRixShipMethodRowCompletedHandler;
-                System.EventHandler<UpdateCalriRixShipMethodRowCompletedEventArgs> comparand;
-                do {
-                    comparand = handler;
-                    System.EventHandler<UpdateCalriRixShipMethodRowCompletedEventArgs> inValue = ((System.EventHandler<UpdateCalriRixShipMethodRowCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.updateCalriRixShipMethodRowCompletedHandler, inValue, comparand);
-                }
-                        while ((handler != comparand));
-            }
-            remove {
-                System.EventHandler<UpdateCalriRixShipMethodRowCompletedEventArgs> handler = this.updateCalriRixShipMethodRowCompletedHandler;
-                System.EventHandler<UpdateCalriRixShipMethodRowCompletedEventArgs> comparand;
-                do {
-                    comparand = handler;
-                    System.EventHandler<UpdateCalriRixShipMethodRowCompletedEventArgs> inValue = ((System.EventHandler<UpdateCalriRixShipMethodRowCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.updateCalriRixShipMethodRowCompletedHandler, inValue, comparand);
-                }
-                        while ((handler != comparand));
-            }
-        }
+        public event System.EventHandler<UpdateCalriRixShipMethodRowCompletedEventArgs> UpdateCalriRixShipMethodRowCompleted;
         
-        public event System.EventHandler<InsertNewCalriRixShipMethodRowCompletedEventArgs> InsertNewCalriRixShipMethodRowCompleted {
-            add {
-                System.EventHandler<InsertNewCalriRixShipMethodRowCompletedEventArgs> handler = this.insertNewCalriRixShipMethodRowCompletedHandler;
-                System.EventHandler<InsertNewCalriRixShipMethodRowCompletedEventArgs> comparand;
-                do {
-                    comparand = handler;
-                    System.EventHandler<InsertNewCalriRixShipMethodRowCompletedEventArgs> inValue = ((System.EventHandler<InsertNewCalriRixShipMethodRowCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.insertNewCalriRixShipMethodRowCompletedHandler, inValue, comparand);
-                }
-                        while ((handler != comparand));
-            }
-            remove {
-                System.EventHandler<InsertNewCalriRixShipMethodRowCompletedEventArgs> handler = this.insertNewCalriRixShipMethodRowCompletedHandler;
-                System.EventHandler<InsertNewCalriRixShipMethodRowCompletedEventArgs> comparand;
-                do {
-                    comparand = handler;
-                    System.EventHandler<InsertNewCalriRixShipMethodRowCompletedEventArgs> inValue = ((System.EventHandler<InsertNewCalriRixShipMethodRowCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.insertNewCalriRixShipMethodRowCompletedHandler, inValue, comparand);
-                }
-                        while ((handler != comparand));
-            }
-        }
+        public event System.EventHandler<InsertNewCalriRixShipMethodRowCompletedEventArgs> InsertNewCalriRixShipMethodRowCompleted;
         
-        public event System.EventHandler<DeleteRowCompletedEventArgs> DeleteRowCompleted {
-            add {
-                System.EventHandler<DeleteRowCompletedEventArgs> handler = this.deleteRowCompletedHandler;
-                System.EventHandler<DeleteRowCompletedEventArgs> comparand;
-                do {
-                    comparand = handler;
-                    System.EventHandler<DeleteRowCompletedEventArgs> inValue = ((System.EventHandler<DeleteRowCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.deleteRowCompletedHandler, inValue, comparand);
-                }
-                        while ((handler != comparand));
-            }
-            remove {
-                System.EventHandler<DeleteRowCompletedEventArgs> handler = this.deleteRowCompletedHandler;
-                System.EventHandler<DeleteRowCompletedEventArgs> comparand;
-                do {
-                    comparand = handler;
-                    System.EventHandler<DeleteRowCompletedEventArgs> inValue = ((System.EventHandler<DeleteRowCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.deleteRowCompletedHandler, inValue, comparand);
-                }
-                        while ((handler != comparand));
-            }
-        }
+        public event System.EventHandler<DeleteRowCompletedEventArgs> DeleteRowCompleted;
         
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> OpenCompleted {
-            add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.openCompletedHandler;
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> comparand;
-                do {
-                    comparand = handler;
-                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inValue = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.openCompletedHandler, inValue, comparand);
-                }
-                        while ((handler != comparand));
-            }
-            remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.openCompletedHandler;
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> comparand;
-                do {
-                    comparand = handler;
-                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inValue = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.openCompletedHandler, inValue, comparand);
-                }
-                        while ((handler != comparand));
-            }
-        }
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> OpenCompleted;
         
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> CloseCompleted {
-            add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.closeCompletedHandler;
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> comparand;
-                do {
-                    comparand = handler;
-                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inValue = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.closeCompletedHandler, inValue, comparand);
-                }
-                        while ((handler != comparand));
-            }
-            remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = this.closeCompletedHandler;
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> comparand;
-                do {
-                    comparand = handler;
-                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inValue = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.closeCompletedHandler, inValue, comparand);
-                }
-                        while ((handler != comparand));
-            }
-        }
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> CloseCompleted;
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.IAsyncResult IManager_ShipMethodsMaintService.BeginGetCalriRixShipMethodList(string sSearchFor, int iCurrentPage, int iRowsCount, System.AsyncCallback callback, object asyncState) {
@@ -287,9 +126,9 @@ namespace FenneDex.Manager_ShipMethodsClientServRef {
         }
         
         private void OnGetCalriRixShipMethodListCompleted(object state) {
-            if ((this.getCalriRixShipMethodListCompletedHandler != null)) {
+            if ((this.GetCalriRixShipMethodListCompleted != null)) {
                 System.ServiceModel.ClientBase<IManager_ShipMethodsMaintService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IManager_ShipMethodsMaintService>.InvokeAsyncCompletedEventArgs)(state));
-                this.getCalriRixShipMethodListCompletedHandler(this, new GetCalriRixShipMethodListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetCalriRixShipMethodListCompleted(this, new GetCalriRixShipMethodListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -335,9 +174,9 @@ namespace FenneDex.Manager_ShipMethodsClientServRef {
         }
         
         private void OnGetCalriRixShipMethodRowCompleted(object state) {
-            if ((this.getCalriRixShipMethodRowCompletedHandler != null)) {
+            if ((this.GetCalriRixShipMethodRowCompleted != null)) {
                 System.ServiceModel.ClientBase<IManager_ShipMethodsMaintService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IManager_ShipMethodsMaintService>.InvokeAsyncCompletedEventArgs)(state));
-                this.getCalriRixShipMethodRowCompletedHandler(this, new GetCalriRixShipMethodRowCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetCalriRixShipMethodRowCompleted(this, new GetCalriRixShipMethodRowCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -381,9 +220,9 @@ namespace FenneDex.Manager_ShipMethodsClientServRef {
         }
         
         private void OnUpdateCalriRixShipMethodRowCompleted(object state) {
-            if ((this.updateCalriRixShipMethodRowCompletedHandler != null)) {
+            if ((this.UpdateCalriRixShipMethodRowCompleted != null)) {
                 System.ServiceModel.ClientBase<IManager_ShipMethodsMaintService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IManager_ShipMethodsMaintService>.InvokeAsyncCompletedEventArgs)(state));
-                this.updateCalriRixShipMethodRowCompletedHandler(this, new UpdateCalriRixShipMethodRowCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.UpdateCalriRixShipMethodRowCompleted(this, new UpdateCalriRixShipMethodRowCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -427,9 +266,9 @@ namespace FenneDex.Manager_ShipMethodsClientServRef {
         }
         
         private void OnInsertNewCalriRixShipMethodRowCompleted(object state) {
-            if ((this.insertNewCalriRixShipMethodRowCompletedHandler != null)) {
+            if ((this.InsertNewCalriRixShipMethodRowCompleted != null)) {
                 System.ServiceModel.ClientBase<IManager_ShipMethodsMaintService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IManager_ShipMethodsMaintService>.InvokeAsyncCompletedEventArgs)(state));
-                this.insertNewCalriRixShipMethodRowCompletedHandler(this, new InsertNewCalriRixShipMethodRowCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.InsertNewCalriRixShipMethodRowCompleted(this, new InsertNewCalriRixShipMethodRowCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -473,9 +312,9 @@ namespace FenneDex.Manager_ShipMethodsClientServRef {
         }
         
         private void OnDeleteRowCompleted(object state) {
-            if ((this.deleteRowCompletedHandler != null)) {
+            if ((this.DeleteRowCompleted != null)) {
                 System.ServiceModel.ClientBase<IManager_ShipMethodsMaintService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IManager_ShipMethodsMaintService>.InvokeAsyncCompletedEventArgs)(state));
-                this.deleteRowCompletedHandler(this, new DeleteRowCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DeleteRowCompleted(this, new DeleteRowCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -507,9 +346,9 @@ namespace FenneDex.Manager_ShipMethodsClientServRef {
         }
         
         private void OnOpenCompleted(object state) {
-            if ((this.openCompletedHandler != null)) {
+            if ((this.OpenCompleted != null)) {
                 System.ServiceModel.ClientBase<IManager_ShipMethodsMaintService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IManager_ShipMethodsMaintService>.InvokeAsyncCompletedEventArgs)(state));
-                this.openCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.OpenCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -540,9 +379,9 @@ namespace FenneDex.Manager_ShipMethodsClientServRef {
         }
         
         private void OnCloseCompleted(object state) {
-            if ((this.closeCompletedHandler != null)) {
+            if ((this.CloseCompleted != null)) {
                 System.ServiceModel.ClientBase<IManager_ShipMethodsMaintService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IManager_ShipMethodsMaintService>.InvokeAsyncCompletedEventArgs)(state));
-                this.closeCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.CloseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
