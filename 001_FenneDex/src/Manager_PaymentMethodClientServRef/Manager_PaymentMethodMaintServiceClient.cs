@@ -102,7 +102,7 @@ namespace FenneDex.Manager_PaymentMethodClientServRef {
             get {
                 // Reading InnerChannel creates the channel if none exists yet. Finish any endpoint
                 // or binding changes before touching this property.
-                System.ServiceModel.Channels.IHttpCookieContainerManager httpCookieContainerManager = ((System.ServiceModel.Channels.IChannel)(this.InnerChannel)).GetProperty<System.ServiceModel.Channels.IHttpCookieContainerManager>();
+                System.ServiceModel.Channels.IHttpCookieContainerManager httpCookieContainerManager = this.InnerChannel.GetProperty<System.ServiceModel.Channels.IHttpCookieContainerManager>();
                 if ((httpCookieContainerManager != null)) {
                     return httpCookieContainerManager.CookieContainer;
                 }
@@ -115,7 +115,7 @@ namespace FenneDex.Manager_PaymentMethodClientServRef {
             // Setting is stricter than reading: with no cookie manager on the channel, it throws
             // instead of silently ignoring the value.
             set {
-                System.ServiceModel.Channels.IHttpCookieContainerManager httpCookieContainerManager = ((System.ServiceModel.Channels.IChannel)(this.InnerChannel)).GetProperty<System.ServiceModel.Channels.IHttpCookieContainerManager>();
+                System.ServiceModel.Channels.IHttpCookieContainerManager httpCookieContainerManager = this.InnerChannel.GetProperty<System.ServiceModel.Channels.IHttpCookieContainerManager>();
                 if ((httpCookieContainerManager != null)) {
                     httpCookieContainerManager.CookieContainer = value;
                 }

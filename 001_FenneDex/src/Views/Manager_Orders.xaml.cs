@@ -73,9 +73,7 @@ namespace FenneDex.Views
                 MessageBox.Show(e.Result.SErrorDescription);
                 return;
             }
-            FenneDex.Manager_OrdersClientServRef.Manager_Orders_CalriRixOrdersReturnList oManager_Orders_CalriRixOrdersReturnList = e.Result;
-            System.Collections.ObjectModel.ObservableCollection<FenneDex.Manager_OrdersClientServRef.CalriRixOrder> CalriRixOrdersListRows = oManager_Orders_CalriRixOrdersReturnList.CalriRixOrdersList;
-            Manager_OrdersGridView.ItemsSource = CalriRixOrdersListRows;
+            Manager_OrdersGridView.ItemsSource = e.Result.CalriRixOrdersList;
         }
 
         private void Manager_Orders_KeyDown(object sender, KeyEventArgs e)
