@@ -111,12 +111,12 @@ namespace FenneDex.Tests.Client
             oOrders.DeleteRowCompleted += oDelete.Handler;
 
             // the dialog's Save on a new row (OrderID 0) inserts it; its customer's name is this run's own
-            string sPell = "Pell " + Guid.NewGuid().ToString("N");
+            string sCustomerName = "Pell " + Guid.NewGuid().ToString("N");
             FenneDex.Manager_OrdersClientServRef.CalriRixOrder oOrder = new FenneDex.Manager_OrdersClientServRef.CalriRixOrder
             {
                 OrderDate = new DateTime(2024, 5, 6, 10, 30, 0), CustomerID = iCustomerId, UserID = 1, PaymentMethodID = 2, ShipMethodID = 1,
                 WorkOrderValidDate = new DateTime(2024, 6, 6), ShippingTotal = 7.5m, HandlingTotal = 1.25m, TaxTotal = 3.1m, OrderTotal = 61.85m,
-                BillingCity = "Springfield", Notes = "Leave at the back door", CustomerNameCompany = sPell + " & Daughters"
+                BillingCity = "Springfield", Notes = "Leave at the back door", CustomerNameCompany = sCustomerName + " & Daughters"
             };
             oOrders.InsertNewCalriRixOrdersRowAsync(oOrder);
             int iOrderId = oInsert.Wait().Result.ICalriRixOrdersIdentity;
@@ -132,7 +132,7 @@ namespace FenneDex.Tests.Client
             Assert.Contains(oListed.CalriRixOrdersList, o => o.OrderID == iOtherOrderId);
 
             // Search lists only the orders whose customer, phone number or order number holds the text
-            oOrders.GetCalriRixOrdersListAsync(sPell, 0, 99);
+            oOrders.GetCalriRixOrdersListAsync(sCustomerName, 0, 99);
             Assert.Equal(new[] { iOrderId }, oList.Wait().Result.CalriRixOrdersList.Select(o => o.OrderID));
             oOrders.GetCalriRixOrdersListAsync("zz-no-such-thing", 0, 99);
             Assert.Empty(oList.Wait().Result.CalriRixOrdersList);
