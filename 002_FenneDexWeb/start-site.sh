@@ -2,7 +2,7 @@
 # Starts the shop on 127.0.0.1, after a build (./test.sh or dotnet build FenneDex.slnx):
 #  1. the SQL Server stand-in (stubs/SqlServer) on FENNEDEX_SQL_PORT (1433), unless a server
 #     answers there already;
-#  2. the database silverlightshop, installed by the package (003_Package) unless the server has it;
+#  2. the database silverlightshop, installed by the package (Package/) unless the server has it;
 #  3. fastcgi-mono-server4 on the web root src/ (MONO_IOMAP=all: the code's paths use '\'), on
 #     FENNEDEX_FASTCGI_PORT (9000), and nginx (nginx.conf beside this file) on the port of
 #     FENNEDEX_SITE_URL (http://127.0.0.1:8080/) passing every request to it.
@@ -61,7 +61,7 @@ fi
 found="$(csharp -r:System.Data -e "var c = new System.Data.SqlClient.SqlConnection(\"Data Source=127.0.0.1,$sqlport;User ID=sa;Password=FenneDex1\"); c.Open();
   print(new System.Data.SqlClient.SqlCommand(\"SELECT COUNT(*) FROM master.dbo.sysdatabases WHERE name = 'silverlightshop'\", c).ExecuteScalar());" 2>&1)"
 if [ "$found" = 0 ]; then
-  mono "$repo/003_Package/bin/Debug/net48/Package.exe" /server:127.0.0.1,$sqlport /database:silverlightshop $login /makedatabase /quiet \
+  mono "$repo/Package/bin/Debug/net48/Package.exe" /server:127.0.0.1,$sqlport /database:silverlightshop $login /makedatabase /quiet \
     >"$data/package.log" 2>&1 || { cat "$data/package.log" >&2; stop; exit 1; }
 elif [ "$found" != 1 ]; then
   echo "start-site: no answer from the SQL Server on 127.0.0.1,$sqlport: $found" >&2

@@ -1,6 +1,6 @@
 -- The shop's database (silverlightshop): the tables that ServersDataClassesDataContext maps
 -- (dbclass/), with the column types of their DbType attributes, and the order status function.
--- Built into the package of 003_Package, which runs these batches one by one.
+-- Built into the package (Package/Package.csproj), which runs these batches one by one.
 
 CREATE TABLE [dbo].[CalriRixWorkOrderItemLines] (
 	[WorkOrderItemLineID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
