@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Builds every part (FenneDex.slnx), starts what the tests need and runs them under Mono; results
 # in TestResults/tests.xml. Unless a site answers at FENNEDEX_SITE_URL, the SQL Server stand-in and
-# the site are started by 002_FenneDexWeb/start-site.sh with a data folder of their own, and
+# the site are started by FenneDex.Web/start-site.sh with a data folder of their own, and
 # stopped by their process ids when this script ends, whatever the tests' outcome.
 set -eo pipefail
 cd "$(dirname "$0")"
@@ -10,8 +10,8 @@ cd "$(dirname "$0")"
 dotnet build FenneDex.slnx -nologo -v q
 if ! curl -s -o /dev/null "${FENNEDEX_SITE_URL:-http://127.0.0.1:8080/}"; then
   export FENNEDEX_SITE_DATA="$(mktemp -d)"
-  trap '002_FenneDexWeb/start-site.sh stop; rm -rf "$FENNEDEX_SITE_DATA"' EXIT
-  002_FenneDexWeb/start-site.sh || { tail -n 20 "$FENNEDEX_SITE_DATA"/*.log; exit 1; }
+  trap 'FenneDex.Web/start-site.sh stop; rm -rf "$FENNEDEX_SITE_DATA"' EXIT
+  FenneDex.Web/start-site.sh || { tail -n 20 "$FENNEDEX_SITE_DATA"/*.log; exit 1; }
 fi
 mkdir -p TestResults
 MONO_IOMAP=all mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" \

@@ -5,7 +5,7 @@ namespace FenneDex
     using System.ServiceModel.Channels;
 
     /// <summary>
-    /// The connection to the web services of the site (002_FenneDexWeb) that App.WebServConn holds:
+    /// The connection to the web services of the site (FenneDex.Web) that App.WebServConn holds:
     /// the binding the services are hosted with, and their addresses under the site's address.
     /// </summary>
     public class WebServConn

@@ -1,5 +1,5 @@
 // Stand-in for Telerik.Reporting, Telerik's commercial reporting library, which cannot be had here.
-// Only what the shop's report (002_FenneDexWeb/src/Reports) and the viewer stand-in use, written
+// Only what the shop's report (FenneDex.Web/src/Reports) and the viewer stand-in use, written
 // from those callers: a report of sections holding text boxes, its parameters, and a SQL data
 // source whose parameters take the report's parameters. Rendering is plain HTML: the page header,
 // the detail section once for each row of the data, the page footer. A text box's value is text

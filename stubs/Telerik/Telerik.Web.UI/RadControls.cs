@@ -1,5 +1,5 @@
 // Stand-in for Telerik.Web.UI, Telerik's commercial ASP.NET AJAX controls, which cannot be had
-// here. Only the controls and members that the shop's pages (002_FenneDexWeb/src) use, written
+// here. Only the controls and members that the shop's pages (FenneDex.Web/src) use, written
 // from those callers; each hands on to ASP.NET's own control that does the work. No scripts,
 // skins or AJAX: the controls render plain HTML and post back as ASP.NET's own controls do.
 using System.Web.UI;

@@ -8,8 +8,8 @@
 #     FENNEDEX_SITE_URL (http://127.0.0.1:8080/) passing every request to it.
 # Its logs and process ids go to FENNEDEX_SITE_DATA (/tmp/fennedex-site).
 #
-#   002_FenneDexWeb/start-site.sh         start
-#   002_FenneDexWeb/start-site.sh stop    stop what it started, by the process ids it kept
+#   FenneDex.Web/start-site.sh         start
+#   FenneDex.Web/start-site.sh stop    stop what it started, by the process ids it kept
 set -uo pipefail
 here="$(cd "$(dirname "$0")" && pwd)"
 repo="$(dirname "$here")"
